@@ -118,6 +118,8 @@ namespace FenroNo
             }
         }
 
+        event __CLine_ChangedEventHandler __CLine_Event.Changed { add { this.add_Changed(value); } remove { this.remove_Changed(value); } }
+
         // Fields
         private IConnectionPointContainer m_ConnectionPointContainer;
         private ArrayList m_aEventSinkHelpers;
@@ -236,6 +238,8 @@ namespace FenroNo
             }
         }
 
+        event __CDataValue_ChangedEventHandler __CDataValue_Event.Changed { add { this.add_Changed(value); } remove { this.remove_Changed(value); } }
+
         // Fields
         private ArrayList m_aEventSinkHelpers;
         private IConnectionPointContainer m_ConnectionPointContainer;
@@ -351,6 +355,8 @@ namespace FenroNo
                 Monitor.Exit(this);
             }
         }
+
+        event __CFill_ChangedEventHandler __CFill_Event.Changed { add { this.add_Changed(value); } remove { this.remove_Changed(value); } }
 
         // Fields
         private ArrayList m_aEventSinkHelpers;

@@ -446,6 +446,9 @@ namespace FenroNo
         [global::System.Runtime.InteropServices.DispId(0x6003001B)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool FileOpen([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        [method: global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event global::FenroNo.__CMappedData_LoadingProgressEventHandler LoadingProgress;
     }
 }
 namespace FenroNo
