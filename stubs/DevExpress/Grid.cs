@@ -32,8 +32,9 @@ namespace DevExpress.XtraGrid
         {
             Grid.Dock = DockStyle.Fill;
             Grid.BindingContext = new BindingContext();
-            Grid.Click += (s, e) => OnClick(e);
-            Grid.DoubleClick += (s, e) => OnDoubleClick(e);
+            // Forwarded from the Mouse* events, which come last, so a handler may close the form.
+            Grid.MouseClick += (s, e) => OnClick(e);
+            Grid.MouseDoubleClick += (s, e) => OnDoubleClick(e);
             Grid.MouseDown += (s, e) => OnMouseDown(e);
             Controls.Add(Grid);
         }
@@ -177,6 +178,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         DataView data;
         int lastRow = -1, updateDepth;
         GridColumn lastColumn;
+        object editStartValue;
         bool userEdit, inCellChange;
 
         public GridView() { Columns.Changed = () => Bind(); }
@@ -220,8 +222,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 DataGridView g = Grid;
                 if (g == null || value < 0 || value >= g.Rows.Count) return;
-                DataGridViewColumn first = g.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                if (first != null) g.CurrentCell = g.Rows[value].Cells[first.Index];
+                if (g.Columns.Count > 0) g.CurrentCell = g.Rows[value].Cells[Math.Max(0, g.CurrentCellAddress.X)];
                 g.ClearSelection();
                 g.Rows[value].Selected = true;
             }
@@ -274,6 +275,25 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.Valid;
         }
 
+        void RaiseCellValueChanged(int rowHandle, GridColumn column, object value)
+        {
+            inCellChange = true;
+            try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value)); }
+            finally { inCellChange = false; }
+        }
+
+        /// <summary>Check columns are read-only in the DataGridView; a click or Space flips the value here.</summary>
+        void Toggle(int rowHandle, int columnIndex)
+        {
+            GridColumn c = ColumnAt(columnIndex);
+            if (Grid.ReadOnly || c == null || (c.Options & (ColumnOptions.ReadOnly | ColumnOptions.NonEditable)) != 0
+                || data == null || rowHandle < 0 || rowHandle >= data.Count) return;
+            DataRow row = data[rowHandle].Row;
+            bool value = !(row[c.FieldName] is bool b && b);
+            row[c.FieldName] = value;
+            RaiseCellValueChanged(rowHandle, c, value);
+        }
+
         GridColumn ColumnAt(int index) => index >= 0 && index < Grid.Columns.Count ? Grid.Columns[index].Tag as GridColumn : null;
 
         /// <summary>Rebuilds the grid's columns from Columns and binds it to the control's DataSource.</summary>
@@ -316,7 +336,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 col.Tag = c;
                 if (c.MinWidth > 2) col.MinimumWidth = c.MinWidth;
                 if (c.Width > 0) col.Width = Math.Max(c.Width, col.MinimumWidth);
-                if ((c.Options & (ColumnOptions.ReadOnly | ColumnOptions.NonEditable)) != 0) col.ReadOnly = true;
+                if (check || (c.Options & (ColumnOptions.ReadOnly | ColumnOptions.NonEditable)) != 0) col.ReadOnly = true;
                 col.SortMode = (c.Options & ColumnOptions.CanSorted) != 0 ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                 g.Columns.Add(col);
             }
@@ -328,33 +348,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.ListChangedType != ListChangedType.ItemAdded || !OptionsNavigation.AutoFocusNewRow) return;
             int row = e.NewIndex;
-            if (Grid.IsHandleCreated) Grid.BeginInvoke((Action)(() => { Console.WriteLine("focus " + row + " rows " + Grid.Rows.Count); FocusedRowHandle = row; Console.WriteLine("now " + FocusedRowHandle); }));
+            if (Grid.IsHandleCreated) Grid.BeginInvoke((Action)(() => FocusedRowHandle = row));
             else FocusedRowHandle = row;
         }
 
         void Hook(DataGridView g)
         {
             g.DataError += (s, e) => e.ThrowException = false;
-            g.CellBeginEdit += (s, e) => userEdit = true;
+            g.CellBeginEdit += (s, e) => { userEdit = true; editStartValue = g[e.ColumnIndex, e.RowIndex].Value; };
             g.CellEndEdit += (s, e) => userEdit = false;
-            g.CurrentCellDirtyStateChanged += (s, e) =>
-            {
-                if (!g.IsCurrentCellDirty || !(g.CurrentCell is DataGridViewCheckBoxCell)) return;
-                userEdit = true;
-                g.CommitEdit(DataGridViewDataErrorContexts.Commit);
-            };
             g.CellValueChanged += (s, e) =>
             {
                 if (!userEdit || e.RowIndex < 0 || e.ColumnIndex < 0) return;
                 userEdit = false;
-                inCellChange = true;
-                try { CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, ColumnAt(e.ColumnIndex), g[e.ColumnIndex, e.RowIndex].Value)); }
-                finally { inCellChange = false; }
+                object value = g[e.ColumnIndex, e.RowIndex].Value;
+                if (!Equals(value, editStartValue)) RaiseCellValueChanged(e.RowIndex, ColumnAt(e.ColumnIndex), value);
             };
+            g.KeyDown += (s, e) => { if (e.KeyCode == Keys.Space && g.CurrentCell is DataGridViewCheckBoxCell) Toggle(g.CurrentCellAddress.Y, g.CurrentCellAddress.X); };
             g.CellClick += (s, e) =>
             {
-                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && Control.ModifierKeys == Keys.None && !g.ReadOnly
-                    && !g.Columns[e.ColumnIndex].ReadOnly && !(g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn))
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                if (g.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) Toggle(e.RowIndex, e.ColumnIndex);
+                else if (Control.ModifierKeys == Keys.None && !g.ReadOnly && !g.Columns[e.ColumnIndex].ReadOnly)
                     g.BeginEdit(OptionsBehavior.AutoSelectAllInEditor);
             };
             g.CurrentCellChanged += (s, e) =>

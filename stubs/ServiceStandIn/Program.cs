@@ -1,10 +1,10 @@
 // Stands in for the two SOAP web services SELDAVIK calls: the storm-data service
-// (http://webservice.jalralor.com/Services/TropicalStorms.asmx, StormService.cs) and the USGS
-// TerraService (http://terraservice.net/TerraService2.asmx, TerraStandIn.cs).
-// This file is the HTTP side: a TcpListener on 127.0.0.1 with a minimal HTTP/1.1 reader. The program
-// reaches it as its HTTP proxy, so a request line carries the service's own absolute URL; any host is
-// answered, and the request is routed by its path and SOAPAction (SOAP 1.1, document/literal wrapped).
-// Usage: mono ServiceStandIn.exe [port (8089; 0 picks a free one)] [storm data file (storms.xml beside the exe)]
+// (http://webservice.jalralor.com/Services/TropicalStorms.asmx, StormService.cs) and the USGS TerraService
+// (http://terraservice.net/TerraService2.asmx, TerraStandIn.cs). This file is the HTTP side: a TcpListener
+// on 127.0.0.1 with a minimal HTTP/1.1 reader. The program reaches it as its HTTP proxy, so a request line
+// carries the service's own absolute URL; any host is answered, and the request is routed by its path and
+// SOAPAction (SOAP 1.1, document/literal wrapped). Each answer is one response on a closed connection.
+// Usage: mono ServiceStandIn.exe [port (8089; 0 takes a free one)] [storm data file (storms.txt beside it)]
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -23,7 +23,7 @@ namespace ServiceStandIn
         public SoapFault(string message, string code = "soap:Server") : base(message) { Code = code; }
     }
 
-    /// <summary>The parameters of one call: the children of the operation's element, by local name.</summary>
+    /// <summary>The parameters of one call: child elements of the operation's element (or of <c>parent</c>), by local name.</summary>
     class Args
     {
         readonly XmlElement op;
@@ -34,15 +34,14 @@ namespace ServiceStandIn
                 if (n is XmlElement e && e.LocalName == name) return e;
             return null;
         }
-        public string S(string name, XmlElement parent = null) => E(name, parent)?.InnerText;
-        public int I(string name, XmlElement parent = null) => Num(name, parent, XmlConvert.ToInt32, 0);
-        public double D(string name, XmlElement parent = null) => Num(name, parent, XmlConvert.ToDouble, 0.0);
-        public bool B(string name, XmlElement parent = null) => Num(name, parent, XmlConvert.ToBoolean, false);
-        T Num<T>(string name, XmlElement parent, Func<string, T> parse, T dflt)
+        public string S(string name, XmlElement parent = null) => E(name, parent)?.InnerText.Trim();
+        public int I(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToInt32);
+        public double D(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToDouble);
+        public bool B(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToBoolean);
+        T Parse<T>(string name, XmlElement parent, Func<string, T> parse)
         {
             string s = S(name, parent);
-            if (string.IsNullOrWhiteSpace(s)) return dflt;
-            try { return parse(s.Trim()); }
+            try { return string.IsNullOrEmpty(s) ? default(T) : parse(s); }
             catch (FormatException) { throw new SoapFault("Parameter " + name + " is not valid: " + s, "soap:Client"); }
         }
     }
@@ -51,15 +50,13 @@ namespace ServiceStandIn
     {
         const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
 
-        static int Main(string[] args)
+        static void Main(string[] args)
         {
-            int port = args.Length > 0 ? int.Parse(args[0]) : 8089;
-            string data = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storms.xml");
-            var storms = new StormService(data);
-            var listener = new TcpListener(IPAddress.Loopback, port);
+            var storms = new StormService(args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "storms.txt"));
+            var terra = new TerraStandIn();
+            var listener = new TcpListener(IPAddress.Loopback, args.Length > 0 ? int.Parse(args[0]) : 8089);
             listener.Start();
             Console.WriteLine("ServiceStandIn listening on 127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            var terra = new TerraStandIn();
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
@@ -71,86 +68,64 @@ namespace ServiceStandIn
         {
             using (client)
             using (NetworkStream stream = client.GetStream())
-            {
                 try
                 {
                     stream.ReadTimeout = 30000;
-                    string requestLine = ReadLine(stream);
-                    if (string.IsNullOrEmpty(requestLine)) return;
+                    string[] request = ReadLine(stream).Split(' ');
                     var headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-                    for (string line; !string.IsNullOrEmpty(line = ReadLine(stream));)
-                    {
-                        int colon = line.IndexOf(':');
-                        if (colon > 0) headers[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Trim();
-                    }
-                    string[] parts = requestLine.Split(' ');
-                    string target = parts.Length > 1 ? parts[1] : "/";
-                    string path = target.StartsWith("http", StringComparison.OrdinalIgnoreCase) ? new Uri(target).AbsolutePath : target.Split('?')[0];
-                    if (headers.TryGetValue("Expect", out string expect) && expect.IndexOf("100-continue", StringComparison.OrdinalIgnoreCase) >= 0)
+                    for (string line; (line = ReadLine(stream)) != "";)
+                        if (line.IndexOf(':') > 0) headers[line.Substring(0, line.IndexOf(':')).Trim()] = line.Substring(line.IndexOf(':') + 1).Trim();
+                    if (request.Length < 2) return;
+                    string path = request[1].StartsWith("http", StringComparison.OrdinalIgnoreCase) ? new Uri(request[1]).AbsolutePath : request[1].Split('?')[0];
+                    if (headers.TryGetValue("Expect", out string expect) && expect.ToLowerInvariant().Contains("100-continue"))
                         Write(stream, Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n"));
-                    byte[] body = ReadBody(stream, headers);
+                    var body = new MemoryStream();
+                    headers.TryGetValue("Content-Length", out string length);
+                    Copy(stream, body, int.Parse(length ?? "0"));
                     headers.TryGetValue("SOAPAction", out string action);
-                    Console.WriteLine(parts[0] + " " + path + " " + action);
+                    Console.WriteLine(request[0] + " " + path + " " + action);
 
                     int status = 200;
                     byte[] content;
-                    if (parts[0] != "POST")
+                    try
                     {
-                        status = 405;
-                        content = Encoding.UTF8.GetBytes("The service stand-in answers SOAP POSTs only.");
+                        if (request[0] != "POST") throw new SoapFault("The stand-in answers SOAP requests (POST) only.", "soap:Client");
+                        content = Call(path, (action ?? "").Trim('"'), body.ToArray(), storms, terra);
                     }
-                    else
+                    catch (Exception e)
                     {
-                        try { content = Call(path, (action ?? "").Trim('"'), body, storms, terra); }
-                        catch (Exception e)
-                        {
-                            status = 500;
-                            content = Fault(e as SoapFault ?? new SoapFault(e.Message));
-                        }
+                        status = 500;
+                        content = Fault(e as SoapFault ?? new SoapFault(e.Message));
                     }
-                    string head = "HTTP/1.1 " + status + (status == 200 ? " OK" : status == 500 ? " Internal Server Error" : " Method Not Allowed") + "\r\n"
-                        + "Content-Type: " + (status == 405 ? "text/plain" : "text/xml") + "; charset=utf-8\r\n"
-                        + "Content-Length: " + content.Length + "\r\nConnection: close\r\n\r\n";
-                    Write(stream, Encoding.ASCII.GetBytes(head));
+                    Write(stream, Encoding.ASCII.GetBytes("HTTP/1.1 " + (status == 200 ? "200 OK" : "500 Internal Server Error")
+                        + "\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: " + content.Length + "\r\nConnection: close\r\n\r\n"));
                     Write(stream, content);
                 }
                 catch (Exception e)
                 {
                     Console.Error.WriteLine("ServiceStandIn: " + e.Message);
                 }
-            }
         }
 
         /// <summary>Routes one SOAP request to its service and wraps the answer in its envelope.</summary>
         static byte[] Call(string path, string action, byte[] body, StormService storms, TerraStandIn terra)
         {
-            string ns;
-            Action<string, Args, XmlWriter> service;
-            if (path.EndsWith("/Services/TropicalStorms.asmx", StringComparison.OrdinalIgnoreCase))
-            {
-                ns = StormService.Ns;
-                service = storms.Answer;
-            }
-            else if (path.EndsWith("/TerraService2.asmx", StringComparison.OrdinalIgnoreCase))
-            {
-                ns = TerraStandIn.Ns;
-                service = terra.Answer;
-            }
-            else throw new SoapFault("No service at " + path, "soap:Client");
+            bool isStorms = path.EndsWith("/Services/TropicalStorms.asmx", StringComparison.OrdinalIgnoreCase);
+            if (!isStorms && !path.EndsWith("/TerraService2.asmx", StringComparison.OrdinalIgnoreCase))
+                throw new SoapFault("No service at " + path, "soap:Client");
+            string ns = isStorms ? StormService.Ns : TerraStandIn.Ns;
+            Action<string, Args, XmlWriter> service = isStorms ? storms.Answer : (Action<string, Args, XmlWriter>)terra.Answer;
 
             var doc = new XmlDocument();
             try { doc.Load(new MemoryStream(body)); }
             catch (XmlException e) { throw new SoapFault("The request is not XML: " + e.Message, "soap:Client"); }
-            XmlElement op = null;
-            foreach (XmlNode n in doc.DocumentElement?.ChildNodes ?? doc.ChildNodes)
-                if (n is XmlElement b && b.LocalName == "Body" && b.NamespaceURI == SoapNs)
-                    foreach (XmlNode c in b.ChildNodes)
-                        if (c is XmlElement ce) { op = ce; break; }
-            if (op == null) throw new SoapFault("The request has no SOAP body.", "soap:Client");
+            var nsm = new XmlNamespaceManager(doc.NameTable);
+            nsm.AddNamespace("soap", SoapNs);
+            if (!(doc.SelectSingleNode("/soap:Envelope/soap:Body/*", nsm) is XmlElement op))
+                throw new SoapFault("The request has no SOAP body.", "soap:Client");
             string name = op.LocalName;
             if (op.NamespaceURI != ns || (action != "" && action != ns.TrimEnd('/') + "/" + name))
                 throw new SoapFault("Server did not recognize the value of HTTP Header SOAPAction: " + action + ".", "soap:Client");
-
             return Envelope(w =>
             {
                 w.WriteStartElement(name + "Response", ns);
@@ -181,7 +156,6 @@ namespace ServiceStandIn
             w.WriteStartElement("soap", "Fault", SoapNs);
             w.WriteElementString("faultcode", "", fault.Code);
             w.WriteElementString("faultstring", "", fault.Message);
-            w.WriteElementString("detail", "", "");
         });
 
         static string ReadLine(Stream s)
@@ -192,26 +166,11 @@ namespace ServiceStandIn
             return line.ToString();
         }
 
-        static byte[] ReadBody(Stream s, Dictionary<string, string> headers)
-        {
-            var body = new MemoryStream();
-            if (headers.TryGetValue("Transfer-Encoding", out string te) && te.IndexOf("chunked", StringComparison.OrdinalIgnoreCase) >= 0)
-            {
-                for (int size; (size = Convert.ToInt32(ReadLine(s).Split(';')[0].Trim(), 16)) > 0; ReadLine(s))
-                    Copy(s, body, size);
-                while (ReadLine(s) != "") { }
-            }
-            else if (headers.TryGetValue("Content-Length", out string cl))
-                Copy(s, body, int.Parse(cl));
-            return body.ToArray();
-        }
-
         static void Copy(Stream from, Stream to, int count)
         {
             var buffer = new byte[8192];
             for (int n; count > 0 && (n = from.Read(buffer, 0, Math.Min(count, buffer.Length))) > 0; count -= n)
                 to.Write(buffer, 0, n);
-            if (count > 0) throw new IOException("The request ended early.");
         }
 
         static void Write(Stream s, byte[] bytes) => s.Write(bytes, 0, bytes.Length);

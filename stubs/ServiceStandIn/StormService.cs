@@ -2,26 +2,21 @@
 // SOAP namespace http://www.jalralor.com/services) that SELDAVIK's proxy TropicalStormInfo calls.
 // It answers HelloWorld, GetStormNames (the storms of a region) and Storms (the storms named in a
 // "~"-separated list ending in "Version-2", for a region, with their fixes and forecast tracks) from the
-// storm data file (storms.xml), writing the elements the proxy's types (Storm, STORM, Coordinate) read.
+// storm data file (storms.txt), writing the elements of the proxy's types Storm, STORM and Coordinate.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Xml;
 
 namespace ServiceStandIn
 {
-    class Fix
-    {
-        public DateTime Time;
-        public double Lat, Lon;
-        public int Wind, Pressure, Type;
-    }
-
     class StormData
     {
         public string Name, Region;
         public int Year;
-        public List<Fix> Fixes = new List<Fix>(), Forecast = new List<Fix>();
+        public List<string[]> Fixes = new List<string[]>(), Forecast = new List<string[]>();
         public string NameYear => Name + " " + Year;
     }
 
@@ -30,25 +25,31 @@ namespace ServiceStandIn
         public const string Ns = "http://www.jalralor.com/services";
         readonly List<StormData> storms = new List<StormData>();
 
-        /// <summary>Reads the data file: storms/storm(name, year, region)/fix(time, lat, lon, wind, pressure, type), and forecast/fix.</summary>
+        /// <summary>Reads the data file (its format is told at its top); a fix is kept as its six fields.</summary>
         public StormService(string file)
         {
-            var doc = new XmlDocument();
-            doc.Load(file);
-            foreach (XmlElement s in doc.SelectNodes("/storms/storm"))
+            StormData storm = null;
+            List<string[]> fixes = null;
+            int number = 0;
+            foreach (string raw in File.ReadAllLines(file))
             {
-                var storm = new StormData { Name = s.GetAttribute("name"), Year = XmlConvert.ToInt32(s.GetAttribute("year")), Region = s.GetAttribute("region") };
-                foreach (XmlElement f in s.SelectNodes("fix|forecast/fix"))
-                    (f.ParentNode.Name == "forecast" ? storm.Forecast : storm.Fixes).Add(new Fix
-                    {
-                        Time = XmlConvert.ToDateTime(f.GetAttribute("time"), XmlDateTimeSerializationMode.Unspecified),
-                        Lat = XmlConvert.ToDouble(f.GetAttribute("lat")),
-                        Lon = XmlConvert.ToDouble(f.GetAttribute("lon")),
-                        Wind = XmlConvert.ToInt32(f.GetAttribute("wind")),
-                        Pressure = XmlConvert.ToInt32(f.GetAttribute("pressure")),
-                        Type = XmlConvert.ToInt32(f.GetAttribute("type")),
-                    });
-                storms.Add(storm);
+                number++;
+                string line = raw.Trim();
+                string[] f = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+                if (line == "" || line.StartsWith("#")) continue;
+                if (f[0] == "storm" && f.Length >= 4)
+                {
+                    storms.Add(storm = new StormData { Name = f[1], Year = int.Parse(f[2]), Region = string.Join(" ", f.Skip(3)) });
+                    fixes = storm.Fixes;
+                }
+                else if (f[0] == "forecast" && storm != null)
+                    fixes = storm.Forecast;
+                else if (f.Length == 6 && fixes != null && DateTime.TryParse(f[0], CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime time))
+                    fixes.Add(new[] { XmlConvert.ToString(time, XmlDateTimeSerializationMode.Unspecified),
+                        XmlConvert.ToString(double.Parse(f[1], CultureInfo.InvariantCulture)), XmlConvert.ToString(double.Parse(f[2], CultureInfo.InvariantCulture)),
+                        XmlConvert.ToString(int.Parse(f[3])), XmlConvert.ToString(int.Parse(f[4])), XmlConvert.ToString(int.Parse(f[5])) });
+                else
+                    throw new FormatException(file + " line " + number + " is not a storm, forecast or fix: " + line);
             }
         }
 
@@ -72,7 +73,7 @@ namespace ServiceStandIn
                     bool lastOnly = a.B("lastCoordinateOnly"), omitForecasts = a.B("omitForecastsToo");
                     foreach (StormData s in Requested(a.S("StormsToDownload"), a.S("region")))
                     {
-                        // A forecast track comes just before its storm, so the storm is the last one of the pair.
+                        // A forecast track comes just before its storm, so the storm ends the pair.
                         if (!omitForecasts && s.Forecast.Count > 0)
                             Storm(w, s.Name + " FORECAST", s.Year, s.Region, s.NameYear + " FORECAST", s.Forecast, lastOnly);
                         Storm(w, s.Name, s.Year, s.Region, s.NameYear, s.Fixes, lastOnly);
@@ -83,24 +84,22 @@ namespace ServiceStandIn
             }
         }
 
-        /// <summary>The storms of a region (any region when it is blank), in the data file's order.</summary>
+        /// <summary>The storms of a region (of every region when it is blank), in the data file's order.</summary>
         IEnumerable<StormData> InRegion(string region) =>
             storms.Where(s => string.IsNullOrWhiteSpace(region) || string.Equals(s.Region, region.Trim(), StringComparison.OrdinalIgnoreCase));
 
         /// <summary>
-        /// The storms of the region named in the "~"-separated list, in the list's order. An entry names a
-        /// storm by its name ("KATRINA") or its key ("KATRINA 2005"), in any letter case; the closing
-        /// "Version-2" (the list format's version) and blank entries name none.
+        /// The region's storms named in the "~"-separated list, in the list's order. An entry names a storm
+        /// by its name ("KATRINA") or its key ("KATRINA 2005"), in any letter case; blank entries and the
+        /// closing "Version-2" (the list format's version) name none.
         /// </summary>
         IEnumerable<StormData> Requested(string list, string region)
         {
             var found = new List<StormData>();
             foreach (string entry in (list ?? "").Split('~').Select(e => e.Trim()))
-            {
-                if (entry == "" || entry.StartsWith("Version-", StringComparison.OrdinalIgnoreCase)) continue;
-                found.AddRange(InRegion(region).Where(s => !found.Contains(s)
-                    && (string.Equals(entry, s.Name, StringComparison.OrdinalIgnoreCase) || string.Equals(entry, s.NameYear, StringComparison.OrdinalIgnoreCase))));
-            }
+                if (entry != "" && !entry.StartsWith("Version-", StringComparison.OrdinalIgnoreCase))
+                    found.AddRange(InRegion(region).Where(s => !found.Contains(s)
+                        && (entry.Equals(s.Name, StringComparison.OrdinalIgnoreCase) || entry.Equals(s.NameYear, StringComparison.OrdinalIgnoreCase))));
             return found;
         }
 
@@ -111,21 +110,19 @@ namespace ServiceStandIn
             w.WriteElementString("Region", Ns, region);
         }
 
-        static void Storm(XmlWriter w, string name, int year, string region, string nameYear, List<Fix> fixes, bool lastOnly)
+        static readonly string[] FixFields = { "Time", "Latitude", "Longitude", "WindSpeed", "Pressure", "StormType" };
+
+        static void Storm(XmlWriter w, string name, int year, string region, string nameYear, List<string[]> fixes, bool lastOnly)
         {
             w.WriteStartElement("Storm", Ns);
             Names(w, name, year, region);
             w.WriteElementString("NameYear", Ns, nameYear);
             w.WriteStartElement("Coordinates", Ns);
-            foreach (Fix f in lastOnly ? fixes.Skip(fixes.Count - 1) : fixes)
+            foreach (string[] fix in lastOnly ? fixes.Skip(fixes.Count - 1) : fixes)
             {
                 w.WriteStartElement("Coordinate", Ns);
-                w.WriteElementString("Time", Ns, XmlConvert.ToString(f.Time, XmlDateTimeSerializationMode.Unspecified));
-                w.WriteElementString("Latitude", Ns, XmlConvert.ToString(f.Lat));
-                w.WriteElementString("Longitude", Ns, XmlConvert.ToString(f.Lon));
-                w.WriteElementString("WindSpeed", Ns, XmlConvert.ToString(f.Wind));
-                w.WriteElementString("Pressure", Ns, XmlConvert.ToString(f.Pressure));
-                w.WriteElementString("StormType", Ns, XmlConvert.ToString(f.Type));
+                for (int i = 0; i < FixFields.Length; i++)
+                    w.WriteElementString(FixFields[i], Ns, fix[i]);
                 w.WriteEndElement();
             }
             w.WriteEndElement();

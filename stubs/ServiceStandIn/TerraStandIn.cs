@@ -89,26 +89,27 @@ namespace ServiceStandIn
             w.WriteStartElement(name, Ns);
             w.WriteStartElement("TileMeta", Ns);
             w.WriteStartElement("Id", Ns);
-            w.WriteElementString("Theme", Ns, XmlConvert.ToString(theme));
-            w.WriteElementString("Scale", Ns, scale);
-            w.WriteElementString("Scene", Ns, XmlConvert.ToString(zone));
-            w.WriteElementString("X", Ns, XmlConvert.ToString(x));
-            w.WriteElementString("Y", Ns, XmlConvert.ToString(y));
+            El(w, "Theme", theme, "Scale", scale, "Scene", zone, "X", x, "Y", y);
             w.WriteEndElement();
-            w.WriteElementString("TileExists", Ns, "true");
+            El(w, "TileExists", true);
             w.WriteEndElement();
             w.WriteStartElement("Offset", Ns);
             if (lon != null)
             {
                 w.WriteStartElement("Point", Ns);
-                w.WriteElementString("Lon", Ns, XmlConvert.ToString(lon.Value));
-                w.WriteElementString("Lat", Ns, XmlConvert.ToString(lat.Value));
+                El(w, "Lon", lon.Value, "Lat", lat.Value);
                 w.WriteEndElement();
             }
-            w.WriteElementString("XOffset", Ns, XmlConvert.ToString((int)((east - x * size) / mpp)));
-            w.WriteElementString("YOffset", Ns, XmlConvert.ToString((int)(((y + 1) * size - north) / mpp)));
+            El(w, "XOffset", (int)((east - x * size) / mpp), "YOffset", (int)(((y + 1) * size - north) / mpp));
             w.WriteEndElement();
             w.WriteEndElement();
+        }
+
+        /// <summary>Writes elements from pairs of name and value, the values as XML Schema writes them.</summary>
+        static void El(XmlWriter w, params object[] pairs)
+        {
+            for (int i = 0; i < pairs.Length; i += 2)
+                w.WriteElementString((string)pairs[i], Ns, pairs[i + 1] is bool b ? XmlConvert.ToString(b) : pairs[i + 1] is double d ? XmlConvert.ToString(d) : pairs[i + 1].ToString());
         }
 
         /// <summary>Longitude and latitude (degrees, WGS84) to UTM zone, easting and northing (metres), by the standard series.</summary>
