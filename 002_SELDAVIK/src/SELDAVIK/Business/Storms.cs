@@ -130,13 +130,34 @@ namespace SELDAVIK.Business
 		/// <summary>Asks the service for the region's storm names, one storm a name.</summary>
 		public void GetStormNames(TropicalStormInfo service, string region)
 		{
-			throw new NotImplementedException();
+			foreach (STORM name in service.GetStormNames("", "", region))
+				items.Add(new Storm { Name = name.StormName, Year = name.StormYear, Region = name.Region });
 		}
 
 		/// <summary>Asks the service for the storms picked among the first count names, for the region.</summary>
 		public void Load(TropicalStormInfo service, string[] names, int count, string region)
 		{
-			throw new NotImplementedException();
+			foreach (com.jalralor.webservice.Storm found in service.Storms("", "", StormsToDownload(names, count), region, false, false, false, false))
+			{
+				Storm storm = new Storm { Name = found.StormName, Year = found.StormYear, Region = found.Region, NameYear = found.NameYear };
+				foreach (Coordinate fix in found.Coordinates ?? new Coordinate[0])
+				{
+					storm.Positions.Add(new StormPosition { Time = fix.Time, Latitude = fix.Latitude, Longitude = fix.Longitude, WindSpeed = fix.WindSpeed, Pressure = fix.Pressure, Type = fix.StormType });
+				}
+				items.Add(storm);
+			}
+		}
+
+		/// <summary>The non-blank names among the first count, joined with "~" and ending in "Version-2".</summary>
+		internal static string StormsToDownload(string[] names, int count)
+		{
+			string list = "";
+			for (int i = 0; i < count; i++)
+			{
+				if (names[i].Trim() != "")
+					list = list + names[i] + "~";
+			}
+			return list + "Version-2";
 		}
 
 		public IEnumerator<Storm> GetEnumerator() => items.GetEnumerator();
