@@ -29,8 +29,7 @@ namespace Program.Tests
                 var items = main.mainMenu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Cast<MenuItem>()).ToList();
                 foreach (var (item, screen) in screens)
                 {
-                    bool stillOpen = false;
-                var seen = Ui.Run(() => items.Single(i => i.Text == item).PerformClick());
+                    var seen = Ui.Run(() => items.Single(i => i.Text == item).PerformClick());
                     Assert.Contains(seen, s => s.StartsWith(screen + ":"));
                 }
             }
