@@ -63,6 +63,40 @@ namespace Program.Tests
             Storms.Save(storm);
         }
 
+        [Fact]
+        public void CheckListPrintsNotOnHandThenOnHandItemsOverAsManyPagesAsItNeeds()
+        {
+            using (MainForm main = Ui.NewMainForm())
+            {
+                Rows("tte.mdb", "WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 80) INSERT INTO CheckList(Item, Category, OnHand) SELECT 'Spare ' || i, 'Extra', i % 2 FROM n");
+                // The printer is the PDF printer that .ci/run sets up; it writes each job to ~/PDF, over an earlier job of the same title.
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
+                Directory.CreateDirectory(folder);
+                DateTime started = DateTime.Now.AddSeconds(-1);
+                var seen = Screen(main, "&Check list...", form => Ui.Click(form, "simpleButtonPrint"), print => OkButton(print).PerformClick());
+                string pdf = null;
+                for (int i = 0; i < 100 && pdf == null; i++)
+                {
+                    System.Threading.Thread.Sleep(200);
+                    pdf = Directory.GetFiles(folder, "*.pdf").FirstOrDefault(file => File.GetLastWriteTime(file) > started);
+                }
+                Assert.True(pdf != null, string.Join("; ", seen));
+                System.Threading.Thread.Sleep(1000);
+                var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = pdftotext.StandardOutput.ReadToEnd();
+                pdftotext.WaitForExit();
+                Assert.True(text.Split('\f').Count(page => page.Trim() != "") >= 2);
+                Assert.True(text.IndexOf("Items that are Not On Hand") < text.IndexOf("Spare 2 | Extra"));
+                Assert.True(text.IndexOf("Spare 2 | Extra") < text.IndexOf("Items that are On Hand"));
+                Assert.True(text.IndexOf("Items that are On Hand") < text.IndexOf("Spare 79 | Extra"));
+            }
+        }
+
+        /// <summary>The OK button of a dialog, at any depth.</summary>
+        static Button OkButton(Control parent) =>
+            parent.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Replace("&", "") == "OK")
+            ?? parent.Controls.Cast<Control>().Select(OkButton).FirstOrDefault(b => b != null);
+
         static List<string> StormsOn(MainForm main) => main.mapControl1.StormsOnMap.Select(s => s.NameYear).OrderBy(n => n).ToList();
 
         [Fact]
