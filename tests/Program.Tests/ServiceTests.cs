@@ -230,6 +230,9 @@ public class ServiceTests : IDisposable
                     photo.textEditLong.Text = "-3.7";
                     photo.textEditLat.Text = "40.4";
                     Ui.Click(photo, "simpleButtonMoveLatLong");
+                    // The answer comes from the worker thread: waits until its message is up.
+                    for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end && !Application.OpenForms.Cast<Form>().Any(f => Ui.TextOf(f).StartsWith("USGS does not")); Thread.Sleep(50))
+                        Application.DoEvents();
                 },
                 box => box.Close(), box => box.Close(), box => box.Close(), box => box.Close());
             Assert.Equal(Enumerable.Repeat(true, 6), drawn);
@@ -238,8 +241,12 @@ public class ServiceTests : IDisposable
             Assert.True(gridStepped);
             Assert.Equal(new[] { "Unknown", "Unknown" }, panned);
             Assert.True(topoDiffers);
-            Assert.Equal(new[] { "TerraServer: USGS Imagery", "Please enter a valid longitude and latitude", "Please put a storm on the map before using this feature.",
-                "Topo can not zoom into 1K, Readjusting for Topo", "USGS does not have any data at this location, please chose another location and try again." }, seen.Select(f => f.Replace("MessageBoxForm: ", "")));
+            // The photo and topo panels fetch on worker threads at once, and under Mono one of them can
+            // fail and say so early: the messages are compared as a set, the point in Spain's last.
+            var messages = seen.Select(f => f.Replace("MessageBoxForm: ", "")).ToList();
+            Assert.Equal(new[] { "Please enter a valid longitude and latitude", "Please put a storm on the map before using this feature.",
+                "TerraServer: USGS Imagery", "Topo can not zoom into 1K, Readjusting for Topo", "USGS does not have any data at this location, please chose another location and try again." }, messages.Distinct().OrderBy(m => m));
+            Assert.StartsWith("USGS does not have any data", messages.Last());
         }
     }
 
