@@ -241,12 +241,11 @@ public class ServiceTests : IDisposable
             Assert.True(gridStepped);
             Assert.Equal(new[] { "Unknown", "Unknown" }, panned);
             Assert.True(topoDiffers);
-            // The photo and topo panels fetch on worker threads at once, and under Mono one of them can
-            // fail and say so early: the messages are compared as a set, the point in Spain's last.
+            // The panels fetch and show their messages on worker threads, in no set order, and under
+            // Mono a panel can fail and say so early: the messages are compared as a set.
             var messages = seen.Select(f => f.Replace("MessageBoxForm: ", "")).ToList();
             Assert.Equal(new[] { "Please enter a valid longitude and latitude", "Please put a storm on the map before using this feature.",
                 "TerraServer: USGS Imagery", "Topo can not zoom into 1K, Readjusting for Topo", "USGS does not have any data at this location, please chose another location and try again." }, messages.Distinct().OrderBy(m => m));
-            Assert.StartsWith("USGS does not have any data", messages.Last());
         }
     }
 
