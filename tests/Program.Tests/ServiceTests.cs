@@ -186,8 +186,13 @@ public class ServiceTests : IDisposable
             // Tiles come on a worker thread: waits for nine new ones.
             bool Drawn(USGCControl c, Image[] old)
             {
-                for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end; Thread.Sleep(50), Application.DoEvents())
-                    if (Shown(c).All(im => im != null && Array.IndexOf(old, im) < 0)) return true;
+                // Events are pumped only while a message box waits, so that the UI thread does not
+                // paint while the worker sets the tiles.
+                for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end; Thread.Sleep(50))
+                {
+                    if (Shown(c).All(im => im != null && Array.IndexOf(old, im) < 0)) { Thread.Sleep(300); Application.DoEvents(); return true; }
+                    if (Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) Application.DoEvents();
+                }
                 return false;
             }
             var drawn = new List<bool>();
