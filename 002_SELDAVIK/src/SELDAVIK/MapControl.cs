@@ -76,7 +76,6 @@ namespace SELDAVIK
 			Storm cone = coneStorm == null ? null : StormsOnMap[coneStorm];
 			Map.Cone = cone == null ? null : ConeAround(cone.Positions);
 			Map.Cities = Cities;
-			Map.Points = PointsOfOriginTable;
 			Map.Redraw();
 		}
 
