@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
+using ComEventSource;
 using FenroNo;
 using Xunit;
 

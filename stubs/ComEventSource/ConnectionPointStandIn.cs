@@ -1,10 +1,13 @@
+// Stand-in for the COM components' connection points: a connection point container that advises
+// sinks and fires events through them, as the map and grid components would. Used by the interop
+// tests and by examples/InteropEvents.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
-namespace Program.Tests
+namespace ComEventSource
 {
     /// <summary>
     /// Stands in for a COM event source: a connection point container that offers the connection
