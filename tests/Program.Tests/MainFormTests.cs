@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
 using SELDAVIK;
@@ -32,6 +33,34 @@ namespace Program.Tests
                     var seen = Ui.Run(() => items.Single(i => i.Text == item).PerformClick());
                     Assert.Contains(seen, s => s.StartsWith(screen + ":"));
                 }
+            }
+        }
+
+        [Fact]
+        public void AScreenShowsItsHelpInThePopupAndWhileActiveInTheNotifierAndGivesThePopupItsEarlierMessageBackOnClose()
+        {
+            using (MainForm main = Ui.NewMainForm())
+            {
+                Label popup = Ui.Get<Label>(main.mapControl1.Popup, "labelMessage");
+                string earlier = popup.Text, shown = null, notified = null;
+                bool notifying = false, notifyingAfterDeactivate = true;
+                MenuItem checkList = main.mainMenu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Cast<MenuItem>()).Single(i => i.Text == "&Check list...");
+                Ui.Run(() => checkList.PerformClick(), form =>
+                {
+                    // Mono raises Activated and Deactivate only under a window manager, so the test raises them itself.
+                    Ui.Invoke(form, "OnActivated", EventArgs.Empty);
+                    shown = popup.Text;
+                    notified = main.TTENotifier.NotifierText;
+                    notifying = main.TTENotifier.Showing;
+                    Ui.Invoke(form, "OnDeactivate", EventArgs.Empty);
+                    notifyingAfterDeactivate = main.TTENotifier.Showing || main.TTENotifier.Visible;
+                    form.Close();
+                });
+                Assert.StartsWith("This is your check list of items", shown);
+                Assert.StartsWith("This is your check list of items", notified);
+                Assert.True(notifying);
+                Assert.False(notifyingAfterDeactivate);
+                Assert.Equal(earlier, popup.Text);
             }
         }
 

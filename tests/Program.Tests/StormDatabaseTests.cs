@@ -162,6 +162,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ImportCityAddsEachFixedWidthLineOfTheCoordinatesFileAsAUsaCity()
+        {
+            using (MainForm main = Ui.NewMainForm())
+            {
+                // importCity reads C:\City Coords\city_latlng.txt and writes Cities.mdb, both in the current folder.
+                string folder = Path.Combine(TTEBaseForm.ProgramDataDir, "C:", "City Coords"), current = Environment.CurrentDirectory;
+                Directory.CreateDirectory(folder);
+                File.WriteAllLines(Path.Combine(folder, "city_latlng.txt"), new[]
+                {
+                    "0000000001" + "Tampa".PadRight(26) + "FL" + "27950000".PadLeft(10) + "-82460000".PadLeft(11),
+                    "0000000002" + "Corpus Christi".PadRight(26) + "TX" + "27800000".PadLeft(10) + "-97400000".PadLeft(11),
+                });
+                List<string> seen;
+                Environment.CurrentDirectory = TTEBaseForm.ProgramDataDir;
+                try
+                {
+                    seen = Ui.Run(() => new CityInformation().importCity());
+                }
+                finally
+                {
+                    Environment.CurrentDirectory = current;
+                }
+                Assert.Equal(new[] { "done" }, seen.Select(s => s.Substring(s.IndexOf(": ") + 2)));
+                Assert.Equal(new[] { "Tampa|FL|USA|27.95|-82.46", "Corpus Christi|TX|USA|27.8|-97.4" },
+                    Rows("Cities.mdb", "select City, State, Country, round(Latitude, 4), round(Longitude, 4) from CityInformation where ID > 4 order by ID"));
+            }
+        }
+
+        [Fact]
         public void CityInformationSaveStopsOnABlankCityACoordinateOutOfRangeOrANonNumber()
         {
             using (MainForm main = Ui.NewMainForm())
