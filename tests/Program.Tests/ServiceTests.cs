@@ -240,6 +240,11 @@ public class ServiceTests : IDisposable
                         Application.DoEvents();
                 },
                 box => box.Close(), box => box.Close(), box => box.Close(), box => box.Close());
+            // A panel that failed early can leave the last answer to come after the form has closed,
+            // on its worker thread: such a box is closed here, so that none outlives the test.
+            for (DateTime end = DateTime.Now.AddSeconds(2); DateTime.Now < end; Thread.Sleep(50))
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    box.Invoke(new Action(box.Close));
             Assert.Equal(Enumerable.Repeat(true, 6), drawn);
             Assert.Equal(new[] { "-80.2", "25.8" }, boxes);
             Assert.Equal(new[] { "Scale4m", "Scale8m", "Scale8m", "Scale2m" }, scales);

@@ -178,7 +178,7 @@ namespace Program.Tests
                 Environment.CurrentDirectory = TTEBaseForm.ProgramDataDir;
                 try
                 {
-                    seen = Ui.Run(() => new CityInformation().importCity());
+                    seen = Ui.Run(() => { using (CityInformation form = new CityInformation()) form.importCity(); });
                 }
                 finally
                 {
