@@ -27,10 +27,9 @@ namespace Program.Tests
                     ("&USGS imagery...", "TerraServer"), ("P&roxy setup...", "ProxySetupForm"),
                     ("Pr&eferences...", "Preferences"), ("&Quick start...", "QuickStart"),
                 };
-                var items = main.mainMenu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Cast<MenuItem>()).ToList();
                 foreach (var (item, screen) in screens)
                 {
-                    var seen = Ui.Run(() => items.Single(i => i.Text == item).PerformClick());
+                    var seen = Ui.Screen(main, item);
                     Assert.Contains(seen, s => s.StartsWith(screen + ":"));
                 }
             }
@@ -44,8 +43,7 @@ namespace Program.Tests
                 Label popup = Ui.Get<Label>(main.mapControl1.Popup, "labelMessage");
                 string earlier = popup.Text, shown = null, notified = null;
                 bool notifying = false, notifyingAfterDeactivate = true;
-                MenuItem checkList = main.mainMenu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Cast<MenuItem>()).Single(i => i.Text == "&Check list...");
-                Ui.Run(() => checkList.PerformClick(), form =>
+                Ui.Screen(main, "&Check list...", form =>
                 {
                     // Mono raises Activated and Deactivate only under a window manager, so the test raises them itself.
                     Ui.Invoke(form, "OnActivated", EventArgs.Empty);

@@ -17,9 +17,6 @@ namespace Program.Tests
     [Collection("Forms")]
     public class StormDatabaseTests
     {
-        static List<string> Screen(MainForm main, string item, params Action<Form>[] steps) =>
-            Ui.Run(() => main.mainMenu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Cast<MenuItem>()).Single(i => i.Text == item).PerformClick(), steps);
-
         static DataGridView Grid(Form form, string gridControl) => Ui.Get<DataGridView>(Ui.Get<object>(form, gridControl), "Grid");
 
         static int Col(DataGridView g, string field) => g.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == field).Index;
@@ -73,7 +70,7 @@ namespace Program.Tests
                 string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "PDF");
                 Directory.CreateDirectory(folder);
                 DateTime started = DateTime.Now.AddSeconds(-1);
-                var seen = Screen(main, "&Check list...", form => Ui.Click(form, "simpleButtonPrint"), print => OkButton(print).PerformClick());
+                var seen = Ui.Screen(main, "&Check list...", form => Ui.Click(form, "simpleButtonPrint"), print => OkButton(print).PerformClick());
                 string pdf = null;
                 for (int i = 0; i < 100 && pdf == null; i++)
                 {
@@ -107,7 +104,7 @@ namespace Program.Tests
                 const string sql = "select Item, Category, OnHand<>0 from CheckList order by ID";
                 List<string> before = Rows("tte.mdb", sql);
                 object addedOnHand = null;
-                Screen(main, "&Check list...", form =>
+                Ui.Screen(main, "&Check list...", form =>
                 {
                     DataGridView g = Grid(form, "gridControlCheckList");
                     Enter(g, 4, "Category", "Medical");
@@ -123,7 +120,7 @@ namespace Program.Tests
                 List<string> saved = Rows("tte.mdb", sql);
                 Assert.Equal(new[] { before[0].Replace("|0", "|1"), before[2], before[3], "First aid kit and medicines|Medical|0", "Candles||0" }, saved);
 
-                Screen(main, "&Check list...", form =>
+                Ui.Screen(main, "&Check list...", form =>
                 {
                     Enter(Grid(form, "gridControlCheckList"), 0, "Item", "Ice");
                     Ui.Click(form, "simpleButtonCancel");
@@ -138,7 +135,7 @@ namespace Program.Tests
             using (MainForm main = Ui.NewMainForm())
             {
                 string added = null;
-                Screen(main, "C&ity information...", form =>
+                Ui.Screen(main, "C&ity information...", form =>
                 {
                     DataGridView g = Grid(form, "gridControlCityInformation");
                     Ui.Click(form, "simpleButtonAdd");
@@ -205,7 +202,7 @@ namespace Program.Tests
                 foreach (var (field, text, message) in cases)
                 {
                     bool stillOpen = false;
-                    var seen = Screen(main, "C&ity information...", form =>
+                    var seen = Ui.Screen(main, "C&ity information...", form =>
                     {
                         Ui.Click(form, "simpleButtonAdd");
                         DataGridView g = Grid(form, "gridControlCityInformation");
@@ -233,7 +230,7 @@ namespace Program.Tests
                 Seed("CHARLIE 2005", 30, 0, 1);
                 List<string> listed = new List<string>();
                 string otherType = null;
-                Screen(main, "&Open storm...", form =>
+                Ui.Screen(main, "&Open storm...", form =>
                 {
                     DataGridView g = Grid(form, "GridControlHistoricalStorms");
                     GridView view = Ui.Get<GridView>(form, "GridView1");
@@ -254,7 +251,7 @@ namespace Program.Tests
                 Assert.Equal(2, main.mapControl1.Map.Tracks.Count);
                 Assert.Contains("BRAVO 2005", main.statusBar.Text);
 
-                var seen = Screen(main, "&Open storm...", form => { Select(Grid(form, "GridControlHistoricalStorms")); Ui.Click(form, "simpleButtonOK"); }, box => box.Close());
+                var seen = Ui.Screen(main, "&Open storm...", form => { Select(Grid(form, "GridControlHistoricalStorms")); Ui.Click(form, "simpleButtonOK"); }, box => box.Close());
                 Assert.Contains("No storms were selected.", seen.ElementAtOrDefault(1));
             }
         }
@@ -269,7 +266,7 @@ namespace Program.Tests
                 Seed(all[1], 25, 1);
                 Seed(all[2], 30, 2);
                 main.mapControl1.StormsOnMap.Load(all, "Atlantic");
-                Screen(main, "&Delete storm...", form => { Select(Grid(form, "GridControlHistoricalStorms"), 0, 1); Ui.Click(form, "simpleButtonOK"); });
+                Ui.Screen(main, "&Delete storm...", form => { Select(Grid(form, "GridControlHistoricalStorms"), 0, 1); Ui.Click(form, "simpleButtonOK"); });
                 Assert.Equal(new[] { "ALPHA 2004" }, Rows("tte.mdb", "select distinct StormName_StormYear from TrackingTheEye"));
                 Assert.Equal(all, StormsOn(main));
             }
@@ -284,11 +281,11 @@ namespace Program.Tests
                 main.mapControl1.StormsOnMap.Load(new List<string> { "ALPHA 2004" }, "Atlantic");
                 main.ActivateStorm("ALPHA 2004", MapControl.ZoomInOnStormsType.activeStorm);
                 main.mapControl1.StormsOnMap["ALPHA 2004"].Positions.Add(new StormPosition { Time = new DateTime(2004, 8, 2), Latitude = 23, Longitude = -63, WindSpeed = 80, Pressure = 970, Type = 2 });
-                Screen(main, "&Save storm");
+                Ui.Screen(main, "&Save storm");
                 const string fixes = "select StormName_StormYear, StormName, Latitude from TrackingTheEye order by StormName_StormYear, datetime";
                 Assert.Equal(new[] { "ALPHA 2004|ALPHA|20", "ALPHA 2004|ALPHA|21", "ALPHA 2004|ALPHA|23" }, Rows("tte.mdb", fixes));
 
-                Screen(main, "Save storm &as...", form =>
+                Ui.Screen(main, "Save storm &as...", form =>
                 {
                     Ui.Get<Control>(form, "textEditNewStormName").Text = "ZULU";
                     Ui.Click(form, "simpleButtonChange");
@@ -296,7 +293,7 @@ namespace Program.Tests
                 Assert.Equal(6, Rows("tte.mdb", fixes).Count);
                 Assert.Equal("ZULU 2004|ZULU|23", Rows("tte.mdb", fixes).Last());
                 List<string> listed = null;
-                Screen(main, "&Open storm...", form => listed = Ui.Get<DataTable>(form, "stormNamesTable").Rows.Cast<DataRow>().Select(r => r["StormName_StormYear"].ToString()).ToList());
+                Ui.Screen(main, "&Open storm...", form => listed = Ui.Get<DataTable>(form, "stormNamesTable").Rows.Cast<DataRow>().Select(r => r["StormName_StormYear"].ToString()).ToList());
                 Assert.Equal(new[] { "ALPHA 2004", "ZULU 2004" }, listed.OrderBy(n => n));
             }
         }
@@ -311,7 +308,7 @@ namespace Program.Tests
                 Seed("BRAVO 2005 FORECAST", 40, 2, 1);
                 Seed("CHARLIE 2006", 30, 0);
                 List<string> years = new List<string>();
-                Screen(main, "&Points of origin...", form =>
+                Ui.Screen(main, "&Points of origin...", form =>
                 {
                     DataGridView g = Grid(form, "gridControlPointsOfOrigin");
                     years = g.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()).ToList();
@@ -324,7 +321,7 @@ namespace Program.Tests
                     points.Rows.Cast<DataRow>().Select(r => r["StormName_StormYear"] + "|" + r["Latitude"] + "|" + r["Longitude"]));
                 Assert.Same(points, main.mapControl1.Map.Points);
 
-                Screen(main, "&Points of origin...", form => Ui.Click(form, "simpleButtonClearMap"));
+                Ui.Screen(main, "&Points of origin...", form => Ui.Click(form, "simpleButtonClearMap"));
                 Assert.Empty(main.mapControl1.PointsOfOriginTable.Rows);
             }
         }

@@ -28,6 +28,10 @@ namespace Program.Tests
             return main;
         }
 
+        /// <summary>Runs Ui.Run on a click of the main menu's item of that text.</summary>
+        public static List<string> Screen(MainForm main, string item, params Action<Form>[] steps) =>
+            Run(() => main.mainMenu.MenuItems.Cast<MenuItem>().SelectMany(m => m.MenuItems.Cast<MenuItem>()).Single(i => i.Text == item).PerformClick(), steps);
+
         public static T Get<T>(object owner, string field) => (T)owner.GetType().GetField(field, Any).GetValue(owner);
 
         public static void Click(object owner, string button) => Get<Control>(owner, button).GetType().GetMethod("PerformClick").Invoke(Get<Control>(owner, button), null);
