@@ -286,14 +286,16 @@ namespace SELDAVIK
 				gridControlCheckList.DataSource			= dt;
 				// Clone copies only the columns and constraints of dt, not its rows.
 				DeleteRowsTable				= dt.Clone();
-
-				connection.Close();
 			}
 			catch (Exception ex)
 			{
 				WriteLog("CheckList_Load " +  ex.Message, System.Diagnostics.TraceLevel.Error);
 				MessageBox.Show( ex.Message );
 			}	
+			finally
+			{
+				connection.Close();
+			}
 
 		}
 
@@ -309,7 +311,7 @@ namespace SELDAVIK
 			dt.Rows.Add( addRow );
 		}
 
-		private void writeChanges( )
+		private bool writeChanges( )
 		{
 			try
 			{
@@ -370,6 +372,8 @@ namespace SELDAVIK
 						cmd.Parameters.AddWithValue("@Category", Category);
 						cmd.Parameters.AddWithValue("@OnHand", OnHand);
 						cmd.ExecuteNonQuery();
+						// Stored: a second save after a later failure does not insert it again.
+						dt.Rows[Count].AcceptChanges();
 						cmd.Dispose();
 						cmd = null;
 						myOleDbConnection.Close();
@@ -397,11 +401,13 @@ namespace SELDAVIK
 					myOleDbConnection.Dispose();
 					myOleDbConnection = null;
 				}
+				return true;
 			}
  
 			catch( Exception ex)
 			{
 				MessageBox.Show( ex.ToString() );
+				return false;
 			}
 		}
 
@@ -473,8 +479,9 @@ namespace SELDAVIK
 			this.gridView1.UpdateCurrentRow();
 			// Only a cell edit or a removal sets this flag. Pressing Add alone leaves it false, so
 			// an untouched new row is not written.
-			if( NeedsSaving == true )
-			    this.writeChanges();
+			// A failed save keeps the list open with its edits.
+			if( NeedsSaving == true && !this.writeChanges() )
+			    return;
 			this.Close();
 		}
 
@@ -635,7 +642,7 @@ namespace SELDAVIK
 			}
 
 			// If more lines exist, print another page.
-			if(line != null) 
+			if(myReader.Peek() != -1) 
 				ev.HasMorePages = true;
 			else
 				ev.HasMorePages = false;

@@ -367,6 +367,7 @@ namespace SELDAVIK
 					da.Fill(myDataset);
 				}
 			}
+			objReader.Close();
 			System.Windows.Forms.MessageBox.Show("done");
 
 		}
@@ -421,7 +422,7 @@ namespace SELDAVIK
 		
 		}
 
-		private void writeChanges()
+		private bool writeChanges()
 		{
 			try
 			{
@@ -490,6 +491,8 @@ namespace SELDAVIK
 						command.Parameters.AddWithValue("@Longitude", dt.Rows[i]["Longitude"]);
 						command.Parameters.AddWithValue("@ShowOnMap", dt.Rows[i]["ShowOnMap"]);
 						command.ExecuteNonQuery();
+						// Stored: a second Save after a later failure does not insert it again.
+						dt.Rows[i].AcceptChanges();
 						command.Dispose();
 						command = null;
 						
@@ -522,12 +525,14 @@ namespace SELDAVIK
 					conn = null;
 
 				}
+				return true;
 			}
 			catch(Exception exc)
 			{
 				// Any failure stops the remaining writes; rows already written stay in the
-				// database.
+				// database, and the window stays open with the rest.
 				MessageBox.Show(exc.ToString());
+				return false;
 			}
 		}
 
@@ -578,7 +583,8 @@ namespace SELDAVIK
 					System.Windows.Forms.MessageBox.Show("You have invalid entries entered in your new row, please fix or press cancel to discard. changes");
 					return;
 				}
-				writeChanges();
+				if(!writeChanges())
+					return;
 				// The map reloads its cities from the database only after a save that actually
 				// wrote changes.
 				mainFormPtr.LoadCitiesFromDatabase();
@@ -616,10 +622,13 @@ namespace SELDAVIK
 						//don't toss the row yet
 						System.Data.DataRow dr = gridView1.GetDataRow(indexes[i]);
 						// The ID is read before DeleteRow, because a deleted DataRow's current
-						// values can no longer be read.
-						int deleteId = Convert.ToInt32(dr["ID"].ToString());
-						// add the current id to an array of id's to use when saving to DB
-						deleteCollection.Add(deleteId);
+						// values can no longer be read. A new row has no ID and is only dropped.
+						if(dr["ID"] != DBNull.Value)
+						{
+							int deleteId = Convert.ToInt32(dr["ID"].ToString());
+							// add the current id to an array of id's to use when saving to DB
+							deleteCollection.Add(deleteId);
+						}
 						gridView1.DeleteRow(indexes[i]);
 			
 					}
