@@ -199,6 +199,7 @@ public class ServiceTests : IDisposable
             var scales = new List<string>();
             string[] boxes = null, panned = null;
             bool gridStepped = false, topoDiffers = false;
+            double[] centred = null;
             var seen = Ui.Run(() => { using (var form = new TerraServer { Longitude = -80.2, Latitude = 25.8 }) form.ShowDialog(main); },
                 form =>
                 {
@@ -221,6 +222,12 @@ public class ServiceTests : IDisposable
                     photo.textEditLong.Text = "west";
                     Ui.Click(photo, "simpleButtonMoveLatLong");
                     Ui.Click(photo, "simpleButtonStormCenter");
+                    // With a storm on the map, its centre is both panels' new location.
+                    main.mapControl1.currentPositionRow = new SELDAVIK.Business.StormPosition { Longitude = -80.5, Latitude = 25.5 };
+                    old = Shown(photo);
+                    Ui.Click(photo, "simpleButtonStormCenter");
+                    drawn.Add(Drawn(photo, old));
+                    centred = new[] { topo.Longitude, topo.Latitude };
                     // The Topo tab shows topo tiles; zoomed to 1m it readjusts to 2m with its message.
                     terra.tabControlUSGC.SelectedIndex = 1;
                     Ui.Invoke(terra, "TerraServer_Click", terra.tabControlUSGC, EventArgs.Empty);
@@ -245,7 +252,8 @@ public class ServiceTests : IDisposable
             for (DateTime end = DateTime.Now.AddSeconds(2); DateTime.Now < end; Thread.Sleep(50))
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     box.Invoke(new Action(box.Close));
-            Assert.Equal(Enumerable.Repeat(true, 6), drawn);
+            Assert.Equal(Enumerable.Repeat(true, 7), drawn);
+            Assert.Equal(new[] { -80.5, 25.5 }, centred);
             Assert.Equal(new[] { "-80.2", "25.8" }, boxes);
             Assert.Equal(new[] { "Scale4m", "Scale8m", "Scale8m", "Scale2m" }, scales);
             Assert.True(gridStepped);

@@ -515,129 +515,136 @@ namespace SELDAVIK
             HTTPListener.Start();
         }
 
+        // One fetch at a time per panel: a later call waits for the running one and then draws the
+        // current location, zoom and offsets, so older tiles never land over newer ones.
+        private readonly object drawLock = new object();
+
         public void drawThread()
         {
-            if (!needsRedraw) return;
-            needsRedraw = false;
-
-            // The stored coordinate is the centre of the unpanned view. Once panned, the shown
-            // area no longer matches it, so the text boxes say "Unknown".
-            if (xOffset == 0 && yOffset == 0)
+            lock (drawLock)
             {
-                mainTerraServerPtr.usgcControlPhoto.textEditLong.Text = this.Longitude.ToString();
-                mainTerraServerPtr.usgcControlPhoto.textEditLat.Text = this.Latitude.ToString();
-                mainTerraServerPtr.usgcControlTopo.textEditLong.Text = this.Longitude.ToString();
-                mainTerraServerPtr.usgcControlTopo.textEditLat.Text = this.Latitude.ToString();
-            }
-            else
-            {
-                mainTerraServerPtr.usgcControlPhoto.textEditLong.Text = "Unknown";
-                mainTerraServerPtr.usgcControlPhoto.textEditLat.Text = "Unknown";
-                mainTerraServerPtr.usgcControlTopo.textEditLong.Text = "Unknown";
-                mainTerraServerPtr.usgcControlTopo.textEditLat.Text = "Unknown";
-            }
+                if (!needsRedraw) return;
+                needsRedraw = false;
+
+                // The stored coordinate is the centre of the unpanned view. Once panned, the shown
+                // area no longer matches it, so the text boxes say "Unknown".
+                if (xOffset == 0 && yOffset == 0)
+                {
+                    mainTerraServerPtr.usgcControlPhoto.textEditLong.Text = this.Longitude.ToString();
+                    mainTerraServerPtr.usgcControlPhoto.textEditLat.Text = this.Latitude.ToString();
+                    mainTerraServerPtr.usgcControlTopo.textEditLong.Text = this.Longitude.ToString();
+                    mainTerraServerPtr.usgcControlTopo.textEditLat.Text = this.Latitude.ToString();
+                }
+                else
+                {
+                    mainTerraServerPtr.usgcControlPhoto.textEditLong.Text = "Unknown";
+                    mainTerraServerPtr.usgcControlPhoto.textEditLat.Text = "Unknown";
+                    mainTerraServerPtr.usgcControlTopo.textEditLong.Text = "Unknown";
+                    mainTerraServerPtr.usgcControlTopo.textEditLat.Text = "Unknown";
+                }
 
 
-            if (theme == (int) ImageType.Satellite)
-            {
-            }
-            else if (theme == (int)ImageType.Topo)
-            {
-            }
+                if (theme == (int) ImageType.Satellite)
+                {
+                }
+                else if (theme == (int)ImageType.Topo)
+                {
+                }
 
-            if (Longitude == 0 && Latitude == 0) return;
+                if (Longitude == 0 && Latitude == 0) return;
           
 
-            try
-            {
-              
-                TerraService ts = new TerraService();
-
-                //sets proxy again from the parent form incase it was changed
                 try
                 {
-                    //do we need to set a proxy?
-                    if(mainFormPtr.mapControl1.ProxyAddress.Trim() == "")
+              
+                    TerraService ts = new TerraService();
+
+                    //sets proxy again from the parent form incase it was changed
+                    try
                     {
-                        // An empty proxy address falls back to the system default proxy. Otherwise
-                        // address and port are joined as "host:port".
-                        WebProxy myProxy = WebProxy.GetDefaultProxy();
-                        myProxy.Credentials = CredentialCache.DefaultCredentials;
-                        ts.Proxy = (IWebProxy)myProxy;
+                        //do we need to set a proxy?
+                        if(mainFormPtr.mapControl1.ProxyAddress.Trim() == "")
+                        {
+                            // An empty proxy address falls back to the system default proxy. Otherwise
+                            // address and port are joined as "host:port".
+                            WebProxy myProxy = WebProxy.GetDefaultProxy();
+                            myProxy.Credentials = CredentialCache.DefaultCredentials;
+                            ts.Proxy = (IWebProxy)myProxy;
+                        }
+                        else
+                        {
+                            string proxyLoc = mainFormPtr.mapControl1.ProxyAddress + ":" + mainFormPtr.mapControl1.ProxyPort.ToString();
+                            WebProxy myProxy = new WebProxy(proxyLoc);
+                            myProxy.Credentials = CredentialCache.DefaultCredentials;
+                            ts.Proxy = (IWebProxy)myProxy;
+                        }			
                     }
-                    else
+                    catch
                     {
-                        string proxyLoc = mainFormPtr.mapControl1.ProxyAddress + ":" + mainFormPtr.mapControl1.ProxyPort.ToString();
-                        WebProxy myProxy = new WebProxy(proxyLoc);
-                        myProxy.Credentials = CredentialCache.DefaultCredentials;
-                        ts.Proxy = (IWebProxy)myProxy;
-                    }			
+                    }
+
+                    Place place = new Place();
+
+                    //center point
+                    LonLatPt llPt = new LonLatPt();
+                    llPt.Lon = Longitude;
+                    llPt.Lat = Latitude;
+
+                
+                    AreaBoundingBox ab = new AreaBoundingBox();
+
+                    // This resets the shared static scale, so the photo panel also drops to 2m.
+                    if (scale == SELDAVIK.Scale.Scale1m && theme == (int)ImageType.Topo)
+                    {
+                        MessageBox.Show("Topo can not zoom into 1K, Readjusting for Topo", "Auto readjust");
+
+                        ZoomPosition = "6";
+                        scale = SELDAVIK.Scale.Scale2m;
+                    }
+
+                    progressBar1.Text = ZoomPosition;
+                    ab = ts.GetAreaFromPt(llPt, theme, scale, 600, 400);
+
+                    // Only the northwest tile of the returned area is used. The grid is built by
+                    // stepping from it.
+                    TileId ti = ab.NorthWest.TileMeta.Id;
+                    ti.X += xOffset;
+                    ti.Y += yOffset;
+
+
+                    Cursor.Current = Cursors.WaitCursor;
+
+                    // Columns step X up by one; rows step Y down by one. For example, with a start
+                    // tile of X=100, Y=50, img11 shows 100,50 and img33 shows 102,48.
+                    img11.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X++;
+                    img21.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X++;
+                    img31.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X -= 2;
+                    ti.Y--;
+
+                    img12.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X++;
+                    img22.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X++;
+                    img32.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X -= 2;
+                    ti.Y--;
+
+                    img13.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X++;
+                    img23.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                    ti.X++;
+                    img33.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
                 }
                 catch
                 {
+                    MessageBox.Show("USGS does not have any data at this location, please chose another location and try again.");
                 }
-
-                Place place = new Place();
-
-                //center point
-                LonLatPt llPt = new LonLatPt();
-                llPt.Lon = Longitude;
-                llPt.Lat = Latitude;
-
-                
-                AreaBoundingBox ab = new AreaBoundingBox();
-
-                // This resets the shared static scale, so the photo panel also drops to 2m.
-                if (scale == SELDAVIK.Scale.Scale1m && theme == (int)ImageType.Topo)
-                {
-                    MessageBox.Show("Topo can not zoom into 1K, Readjusting for Topo", "Auto readjust");
-
-                    ZoomPosition = "6";
-                    scale = SELDAVIK.Scale.Scale2m;
-                }
-
-                progressBar1.Text = ZoomPosition;
-                ab = ts.GetAreaFromPt(llPt, theme, scale, 600, 400);
-
-                // Only the northwest tile of the returned area is used. The grid is built by
-                // stepping from it.
-                TileId ti = ab.NorthWest.TileMeta.Id;
-                ti.X += xOffset;
-                ti.Y += yOffset;
-
-
-                Cursor.Current = Cursors.WaitCursor;
-
-                // Columns step X up by one; rows step Y down by one. For example, with a start
-                // tile of X=100, Y=50, img11 shows 100,50 and img33 shows 102,48.
-                img11.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X++;
-                img21.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X++;
-                img31.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X -= 2;
-                ti.Y--;
-
-                img12.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X++;
-                img22.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X++;
-                img32.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X -= 2;
-                ti.Y--;
-
-                img13.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X++;
-                img23.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
-                ti.X++;
-                img33.Image = Image.FromStream(new System.IO.MemoryStream(ts.GetTile(ti)));
+                // Reached on both success and failure, so the wait cursor is always reset.
+                Cursor.Current = Cursors.Default;
             }
-            catch
-            {
-                MessageBox.Show("USGS does not have any data at this location, please chose another location and try again.");
-            }
-            // Reached on both success and failure, so the wait cursor is always reset.
-            Cursor.Current = Cursors.Default;
         }
 
         private void USGCControl_Load(object sender, System.EventArgs e)
@@ -721,8 +728,11 @@ namespace SELDAVIK
                 // is shown.
                 string tempDup1 = mainFormPtr.mapControl1.currentPositionRow.Longitude.ToString();
                 string tempDup2 = mainFormPtr.mapControl1.currentPositionRow.Latitude.ToString();
-                Longitude = Convert.ToDouble(tempDup1);
-                Latitude = Convert.ToDouble(tempDup2);
+                mainTerraServerPtr.usgcControlPhoto.Longitude = Convert.ToDouble(tempDup1);
+                mainTerraServerPtr.usgcControlPhoto.Latitude = Convert.ToDouble(tempDup2);
+
+                mainTerraServerPtr.usgcControlTopo.Longitude = Convert.ToDouble(tempDup1);
+                mainTerraServerPtr.usgcControlTopo.Latitude = Convert.ToDouble(tempDup2);
             }
             catch
             {
