@@ -21,7 +21,7 @@ public class Constants
 }
 
 /// <summary>
-/// Filled by MyCopy from a raw byte buffer: a 4-byte access type, then two 4-byte pointers to ANSI
+/// Filled by MyCopy from a raw byte buffer: a 4-byte access type, then two pointers to ANSI
 /// strings. Either string stays null when its pointer is zero.
 /// </summary>
 public class InternetProxyInfo
@@ -80,15 +80,15 @@ public class GetIeProxySettings
 {
   /// <summary>
   /// Queries flags, proxy server and bypass list in one call through an unmanaged array of three
-  /// options.
+  /// options. A proxy server found is handed back in ProxyURL.
   /// </summary>
-  public void GetProxySettings(string ProxyURL)
+  public void GetProxySettings(ref string ProxyURL)
   {
+    IntPtr Buffer            = IntPtr.Zero;
     try
     {
       Console.WriteLine("\nIE5+ Method...");
       INTERNET_PER_CONN_OPTION_LIST    list;
-      IntPtr Buffer            = IntPtr.Zero;
       int    dwBufSize         = 0;
       list                     = new INTERNET_PER_CONN_OPTION_LIST();
       INTERNET_PER_CONN_OPTION[]   Options
@@ -112,7 +112,7 @@ public class GetIeProxySettings
       {
         Marshal.StructureToPtr(Options[i], Current_Buffer, false);
         // Advance by one option so the next one follows it directly.
-        Current_Buffer = (IntPtr)((int)Current_Buffer + Marshal.SizeOf(Options[i]));
+        Current_Buffer = (IntPtr)((long)Current_Buffer + Marshal.SizeOf(Options[i]));
       }
 
       list.pOptions        = Buffer;
@@ -136,7 +136,7 @@ public class GetIeProxySettings
         for(int i=0; i < Options.Length; i++)
         {
           Marshal.PtrToStructure(Current_Buffer, Options[i]);
-          Current_Buffer = (IntPtr)((int)Current_Buffer + Marshal.SizeOf(Options[i])); 
+          Current_Buffer = (IntPtr)((long)Current_Buffer + Marshal.SizeOf(Options[i])); 
         }
         // The bits are independent, so more than one of these lines can print. The masks equal the
         // PROXY_TYPE_* constants.
@@ -150,24 +150,27 @@ public class GetIeProxySettings
         {
           Console.WriteLine("\tUses a Proxy Server...");  
           // A zero pointer means the value is not set, so no string is read from it.
-          if(Options[1].Value.pszValue.ToInt32() != 0)
+          if(Options[1].Value.pszValue != IntPtr.Zero)
           {
              String pszVal = Marshal.PtrToStringAnsi(Options[1].Value.pszValue); 
              Console.WriteLine("\tProxy Server: {0}", pszVal); 
 			 ProxyURL = pszVal;
           }
-          if(Options[2].Value.pszValue.ToInt32() != 0)
+          if(Options[2].Value.pszValue != IntPtr.Zero)
           {
              String pszVal = Marshal.PtrToStringAnsi(Options[2].Value.pszValue); 
              Console.WriteLine("\tBypass list: {0}", pszVal); 
           }
         }	
       }
-      Marshal.FreeCoTaskMem(Buffer);
     }
     catch ( Exception e )
     {
       Console.WriteLine("Exception: {0}", e);  
+    }
+    finally
+    {
+      Marshal.FreeCoTaskMem(Buffer);
     }
   }
  
@@ -178,10 +181,11 @@ public class GetIeProxySettings
   public static  void MyCopy(InternetProxyInfo info, byte[] b)
   {
     // Rebuilds little-endian ints from the bytes. For example, 03 00 00 00 gives 3, which is
-    // INTERNET_OPEN_TYPE_PROXY. Needs at least 12 bytes.
+    // INTERNET_OPEN_TYPE_PROXY. The pointers follow at the pointer size's alignment: bytes 4 and
+    // 8 in a 32-bit process, 8 and 16 in a 64-bit one, so it needs 12 or 24 bytes.
     info.AccessType = (AccessTypeEnum)(b[0] + b[1]*0x100 + b[2]*0x10000 + b[3]*0x1000000);
-    int proxyPtr    = b[4] + b[5]*0x100 + b[6]*0x10000 + b[7]*0x1000000;
-    int proxyPtrBypass = b[8] + b[9]*0x100 + b[10]*0x10000 + b[11]*0x1000000;
+    long proxyPtr    = IntPtr.Size == 8 ? BitConverter.ToInt64(b, 8) : BitConverter.ToInt32(b, 4);
+    long proxyPtrBypass = IntPtr.Size == 8 ? BitConverter.ToInt64(b, 16) : BitConverter.ToInt32(b, 8);
     if(proxyPtr != 0)
       info.Proxy = Marshal.PtrToStringAnsi(new IntPtr(proxyPtr)); 
     if(proxyPtrBypass != 0)

@@ -112,14 +112,14 @@ namespace SELDAVIK
         }
 
         /// <summary>
-        /// The Message argument is ignored and prevPopupMessage is not updated, so ShowPrevMessage
-        /// afterwards restores text from before this call.
+        /// Message is the storm name. prevPopupMessage is not updated, so ShowPrevMessage afterwards
+        /// restores text from before this call.
         /// </summary>
         public void drawText(string Message)
         {
             string text="";
            
-                // StormName is never assigned in this class, so the name shows as empty here.
+                StormName = Message;
                 text = "This current storm name is " + StormName + ", you can use" +
                  " the mouse cursor and hover over any city on your map and the distance from the" +
                " city to the storm location will be displayed here.";

@@ -215,8 +215,9 @@ namespace SELDAVIK
 									// Rows arrive ordered by StormName_StormYear and then
 									// datetime, so the first row kept for a storm is its earliest
 									// fix. Later rows are skipped because names holds each kept
-									// storm, joined with "-", and is tested by substring.
-									if (names.IndexOf (stormNameStormYear) ==-1)
+									// storm, joined with "-", and is tested for the whole name
+									// between dashes.
+									if ((names + "-").IndexOf ("-" + stormNameStormYear + "-") ==-1)
 									{
 										mainFormPtr.mapControl1.PointsOfOriginTable.ImportRow(myDataTable.Rows[j]); 
 										names=names + "-" + stormNameStormYear;

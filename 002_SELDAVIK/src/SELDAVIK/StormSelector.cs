@@ -306,8 +306,8 @@ private void OK_Click(object sender, System.EventArgs e)
             this.Cursor = System.Windows.Forms.Cursors.Default;
             return;
         }
-        // An exception here stops the remaining storms from being added, but the success message
-        // below is still shown.
+        // An exception here stops the remaining storms from being added; it is shown in place of
+        // the success message, and the dialog stays open.
         try
         {
             foreach (SELDAVIK.Business.Storm storm in stormsToAdd)
@@ -331,8 +331,12 @@ private void OK_Click(object sender, System.EventArgs e)
                 TTEBaseForm.mainFormPtr.SaveActiveStorm(false);
             }
         }
-        catch
+        catch (Exception err)
         {
+            WriteLog(err.ToString(), System.Diagnostics.TraceLevel.Error);
+            ErrorMessage("Tracking The Eye downloaded the storm data you requested, but had trouble saving it to your local database.", "Storms downloaded : " + stormNames2 + " : " + err.ToString());
+            this.Cursor = System.Windows.Forms.Cursors.Default;
+            return;
         }
         TTEBaseForm.mainFormPtr.mapControl1.SelectConeOfUncertinty(TTEBaseForm.mainFormPtr.mapControl1.ActiveStorm);
         this.Cursor = System.Windows.Forms.Cursors.Default;
@@ -480,14 +484,14 @@ private void NavBarControl_Click(object sender, System.EventArgs e)
         }
         if (!exists) 
         {
-            // Image index 1 marks a selected storm and index 0 an unselected one. LoadGroup relies
-            // on the same convention when it creates items.
-            eChange.Item.SmallImage = this.ImageList.Images[1];
             // Only new captions are appended here. A storm toggled off and on again gets a second
             // slot, while its earlier slot stays blank, so the counter only grows for this
             // dialog's lifetime.
             stormNames[stormNamesCounter] = eChange.Caption;
             stormNamesCounter++;
+            // Image index 1 marks a selected storm and index 0 an unselected one. LoadGroup relies
+            // on the same convention when it creates items.
+            eChange.Item.SmallImage = this.ImageList.Images[1];
         } 
         else 
         {
@@ -512,7 +516,7 @@ private SELDAVIK.com.jalralor.webservice.OVERLAYS[] Overlays;
 private System.Data.DataSet DataSetStorm;
 /// <summary>
 /// Fixed capacity of 100 entries. NavBarControl_Click appends without a bounds check, so the 101st
-/// distinct pick throws inside its empty catch and is silently dropped.
+/// distinct pick throws inside its empty catch and its item keeps the unselected image.
 /// </summary>
 private string[] stormNames = new string[100];
 private int stormNamesCounter = 0;
