@@ -186,12 +186,16 @@ public class ServiceTests : IDisposable
             // Tiles come on a worker thread: waits for nine new ones.
             bool Drawn(USGCControl c, Image[] old)
             {
-                // Events are pumped only while a message box waits, so that the UI thread does not
-                // paint while the worker sets the tiles.
-                for (DateTime end = DateTime.Now.AddSeconds(30); DateTime.Now < end; Thread.Sleep(50))
+                // Events are pumped only while a message box waits or no new tile has come for two
+                // seconds, so that the UI thread does not paint while the worker sets the tiles, yet
+                // answers the worker when it waits on the UI thread.
+                int count = 0;
+                for (DateTime end = DateTime.Now.AddSeconds(30), last = DateTime.Now; DateTime.Now < end; Thread.Sleep(50))
                 {
-                    if (Shown(c).All(im => im != null && Array.IndexOf(old, im) < 0)) { Thread.Sleep(300); Application.DoEvents(); return true; }
-                    if (Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) Application.DoEvents();
+                    int now = Shown(c).Count(im => im != null && Array.IndexOf(old, im) < 0);
+                    if (now == 9) { Thread.Sleep(300); Application.DoEvents(); return true; }
+                    if (now != count) { count = now; last = DateTime.Now; }
+                    if (DateTime.Now - last > TimeSpan.FromSeconds(2) || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")) Application.DoEvents();
                 }
                 return false;
             }
