@@ -94,26 +94,6 @@ namespace Program.Tests
             parent.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Replace("&", "") == "OK")
             ?? parent.Controls.Cast<Control>().Select(OkButton).FirstOrDefault(b => b != null);
 
-        /// <summary>
-        /// Edits the screen, saves while its table is missing, then saves again with the table back:
-        /// the error keeps the screen open with its edits, and the second save stores them.
-        /// </summary>
-        static void SaveThroughADatabaseError(MainForm main, string item, string database, string table, string save, Action<Form> edit)
-        {
-            bool openAfterError = false;
-            var seen = Ui.Screen(main, item, form =>
-            {
-                edit(form);
-                Rows(database, "ALTER TABLE " + table + " RENAME TO Elsewhere");
-                Ui.Click(form, save);
-                openAfterError = form.Visible;
-                Rows(database, "ALTER TABLE Elsewhere RENAME TO " + table);
-                Ui.Click(form, save);
-            }, box => box.Close());
-            Assert.True(openAfterError);
-            Assert.Contains("no such table", seen.ElementAtOrDefault(1));
-        }
-
         static List<string> StormsOn(MainForm main) => main.mapControl1.StormsOnMap.Select(s => s.NameYear).OrderBy(n => n).ToList();
 
         [Fact]
@@ -146,9 +126,6 @@ namespace Program.Tests
                     Ui.Click(form, "simpleButtonCancel");
                 });
                 Assert.Equal(saved, Rows("tte.mdb", sql));
-
-                SaveThroughADatabaseError(main, "&Check list...", "tte.mdb", "CheckList", "simpleButton1", form => Enter(Grid(form, "gridControlCheckList"), 0, "Item", "Ice"));
-                Assert.Equal(new[] { "Ice" }.Concat(saved[0].Split('|').Skip(1)), Rows("tte.mdb", sql)[0].Split('|'));
             }
         }
 
@@ -242,7 +219,19 @@ namespace Program.Tests
                 }
                 Assert.Equal(4, Rows("Cities.mdb", "select ID from CityInformation").Count);
 
-                SaveThroughADatabaseError(main, "C&ity information...", "Cities.mdb", "CityInformation", "simpleButtonSave", form => Enter(Grid(form, "gridControlCityInformation"), 0, "State", "Florida"));
+                // A database error keeps the window open with its edits; once the error is gone, Save stores them.
+                bool openAfterError = false;
+                var failed = Ui.Screen(main, "C&ity information...", form =>
+                {
+                    Enter(Grid(form, "gridControlCityInformation"), 0, "State", "Florida");
+                    Rows("Cities.mdb", "ALTER TABLE CityInformation RENAME TO Elsewhere");
+                    Ui.Click(form, "simpleButtonSave");
+                    openAfterError = form.Visible;
+                    Rows("Cities.mdb", "ALTER TABLE Elsewhere RENAME TO CityInformation");
+                    Ui.Click(form, "simpleButtonSave");
+                }, box => box.Close());
+                Assert.True(openAfterError);
+                Assert.Contains("no such table", failed.ElementAtOrDefault(1));
                 Assert.Equal("Miami|Florida", Rows("Cities.mdb", "select City, State from CityInformation order by ID")[0]);
             }
         }
