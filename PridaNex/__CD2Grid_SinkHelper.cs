@@ -32,26 +32,26 @@ namespace PridaNex {
         /// The arguments are passed on by reference, so a handler's changes to them reach the
         /// caller.
         /// </summary>
-        public void GridDrawBegin(ref int Col, ref int Row, ref bool ShowTitle, ref bool ShowLegend) {
+        public void GridDrawBegin(ref int hDC, ref int Index, ref bool Cancel, ref bool Printing) {
             if ((this.m_GridDrawBeginDelegate != null)) {
-                this.m_GridDrawBeginDelegate(ref Col, ref Row, ref ShowTitle, ref ShowLegend);
+                this.m_GridDrawBeginDelegate(ref hDC, ref Index, ref Cancel, ref Printing);
                 return;
             }
         }
 
-        public void GridDrawFinished(ref int Col, ref int Row, ref bool ShowTitle, ref bool ShowLegend) {
+        public void GridDrawFinished(ref int hDC, ref int Index, ref bool Cancel, ref bool Printing) {
             if ((this.m_GridDrawFinishedDelegate != null)) {
-                this.m_GridDrawFinishedDelegate(ref Col, ref Row, ref ShowTitle, ref ShowLegend);
+                this.m_GridDrawFinishedDelegate(ref hDC, ref Index, ref Cancel, ref Printing);
                 return;
             }
         }
 
         /// <summary>
-        /// NewGridStyle is by reference, so a handler may change it before returning.
+        /// GridNeedsRedraw is by reference, so a handler may change it before returning.
         /// </summary>
-        public void GridSettingsApply(ref bool NewGridStyle) {
+        public void GridSettingsApply(ref bool GridNeedsRedraw) {
             if ((this.m_GridSettingsApplyDelegate != null)) {
-                this.m_GridSettingsApplyDelegate(ref NewGridStyle);
+                this.m_GridSettingsApplyDelegate(ref GridNeedsRedraw);
                 return;
             }
         }
