@@ -73,14 +73,8 @@ namespace FenroNo
             /// </summary>
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the source interface the COM object exposes, or no connection
-                // point is found.
-                tmp2 = new System.Guid(new byte[] { 0x50, 0x55, 0x28, 0x93, 0x50, 0x58, 0x55, 0x40, 0xBF, 0xC6, 0x92, 0x9A, 0xFF, 0x7F, 0xB4, 0x9E} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CPoint).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -105,12 +99,9 @@ namespace FenroNo
                     // twice makes two connections, so that handler runs twice per event.
                     __CPoint_SinkHelper sinkHelper;
                     sinkHelper = new __CPoint_SinkHelper();
-                    int cookie;
-                    cookie = 0;
                     // If Advise throws, the sink has not yet been added to the list, so no cookie
                     // is left to unadvise.
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     // The delegate is stored after Advise. An event raised in between reaches a
                     // sink with no delegate, and Changed drops it.
                     sinkHelper.m_ChangedDelegate = eh;
@@ -249,13 +240,8 @@ namespace FenroNo
 
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the __CFrame source interface, or FindConnectionPoint fails.
-                tmp2 = new System.Guid(new byte[] { 0x5B, 0x62, 0x73, 0x0C, 0xB2, 0x27, 0xFE, 0x4B, 0xB6, 0x55, 0x12, 0xAE, 0x55, 0xB4, 0xBF, 0x5F} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CFrame).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -276,10 +262,7 @@ namespace FenroNo
                     // Each handler gets its own sink and cookie, so duplicates fire once per add.
                     __CFrame_SinkHelper sinkHelper;
                     sinkHelper = new __CFrame_SinkHelper();
-                    int cookie;
-                    cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ChangedDelegate = eh;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -398,13 +381,8 @@ namespace FenroNo
 
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the __CWindow source interface exposed by the COM object.
-                tmp2 = new System.Guid(new byte[] { 0x5A, 0xAB, 0xC7, 0x8F, 0xA4, 0xA4, 0xD4, 0x4C, 0xA3, 0xD4, 0xFE, 0x41, 0x93, 0xE1, 0x1B, 0x19} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CWindow).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -424,12 +402,9 @@ namespace FenroNo
 
                     __CWindow_SinkHelper sinkHelper;
                     sinkHelper = new __CWindow_SinkHelper();
-                    int cookie;
-                    cookie = 0;
                     // Advise comes before the delegate is stored. A failure here leaves the list
                     // unchanged.
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ChangedDelegate = eh;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -551,14 +526,8 @@ namespace FenroNo
 
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the __CMappedData source interface, or no connection point is
-                // found.
-                tmp2 = new System.Guid(new byte[] { 0xA7, 0x5E, 0x1C, 0xD0, 0x64, 0xE5, 0x6F, 0x46, 0x92, 0x3B, 0x68, 0x84, 0x53, 0x30, 0xA6, 0x9E} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CMappedData).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -580,10 +549,7 @@ namespace FenroNo
                     // each progress call twice.
                     __CMappedData_SinkHelper sinkHelper;
                     sinkHelper = new __CMappedData_SinkHelper();
-                    int cookie;
-                    cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_LoadingProgressDelegate = eh;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -699,13 +665,8 @@ namespace FenroNo
 
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the __CBorder source interface.
-                tmp2 = new System.Guid(new byte[] { 0x80, 0x77, 0x45, 0xFE, 0x21, 0x70, 0x8C, 0x48, 0xA8, 0xA8, 0xB8, 0x22, 0x92, 0xF1, 0x9E, 0xA4} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CBorder).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -725,10 +686,7 @@ namespace FenroNo
 
                     __CBorder_SinkHelper sinkHelper;
                     sinkHelper = new __CBorder_SinkHelper();
-                    int cookie;
-                    cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ChangedDelegate = eh;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -836,13 +794,8 @@ namespace FenroNo
 
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the __CExtent source interface.
-                tmp2 = new System.Guid(new byte[] { 0x59, 0x9A, 0x5D, 0xD1, 0xA7, 0xB8, 0x98, 0x44, 0xB6, 0x34, 0x36, 0x60, 0x9D, 0x0B, 0xFD, 0x90} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CExtent).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -862,10 +815,7 @@ namespace FenroNo
 
                     __CExtent_SinkHelper sinkHelper;
                     sinkHelper = new __CExtent_SinkHelper();
-                    int cookie;
-                    cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ChangedDelegate = eh;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -973,13 +923,8 @@ namespace FenroNo
 
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the __CFont source interface.
-                tmp2 = new System.Guid(new byte[] { 0x9A, 0x2D, 0x75, 0x8D, 0x4E, 0x8F, 0x10, 0x42, 0x99, 0x8E, 0xC2, 0xB5, 0x40, 0x58, 0x79, 0x10} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CFont).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -999,10 +944,7 @@ namespace FenroNo
 
                     __CFont_SinkHelper sinkHelper;
                     sinkHelper = new __CFont_SinkHelper();
-                    int cookie;
-                    cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ChangedDelegate = eh;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -1111,13 +1053,8 @@ namespace FenroNo
 
             private void Init()
             {
-                System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-                tmp = null;
-                System.Guid tmp2;
-                // This ID must match the __CZoomRange source interface.
-                tmp2 = new System.Guid(new byte[] { 0xFF, 0x5B, 0x0E, 0xCE, 0xEF, 0xB8, 0x5C, 0x45, 0x9C, 0x8E, 0x16, 0x16, 0x8D, 0x0F, 0x18, 0x88} );
-                m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-                m_ConnectionPoint  = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+                System.Guid iid = typeof(__CZoomRange).GUID;
+                m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
                 m_aEventSinkHelpers = new System.Collections.ArrayList();
             }
 
@@ -1137,10 +1074,7 @@ namespace FenroNo
 
                     __CZoomRange_SinkHelper sinkHelper;
                     sinkHelper = new __CZoomRange_SinkHelper();
-                    int cookie;
-                    cookie = 0;
-                    m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_ChangedDelegate = eh;
                     m_aEventSinkHelpers.Add(sinkHelper);
                 }

@@ -29,13 +29,11 @@ namespace FenroNo
                     this.Init();
                 }
                 __CLine_SinkHelper helper = new __CLine_SinkHelper();
-                int pdwCookie = 0;
                 // Advise runs before the delegate is set, so the source can call the sink while
                 // its delegate is still null. The sink's Changed checks for that.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
                 // The cookie is the only handle Unadvise accepts, so it must be stored with the
                 // sink.
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -65,12 +63,8 @@ namespace FenroNo
 
         private void Init()
         {
-            // This is the IID of the outgoing event interface looked up on the container, given in
-            // Guid(byte[]) layout.
-            Guid gUID = new Guid(new byte[] { 0x47, 0x0e, 0x9d, 0xe1, 0x7a, 0x81, 0x17, 0x4b, 0xbd, 0x40, 0x8d, 0xa1, 0x94, 0x45, 0x5b, 0xe8 });
-            IConnectionPoint icp = null;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out icp);
-            this.m_ConnectionPoint = (IConnectionPoint)icp;
+            Guid iid = typeof(__CLine).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             // A new list is created on every Init, because remove_Changed sets the list to null
             // when the last sink goes.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -172,9 +166,7 @@ namespace FenroNo
                     this.Init();
                 }
                 __CDataValue_SinkHelper helper = new __CDataValue_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -196,11 +188,8 @@ namespace FenroNo
 
         private void Init()
         {
-            // This is the IID of the data-value event interface, given in Guid(byte[]) layout.
-            Guid gUID = new Guid(new byte[] { 0x79, 0x39, 0x36, 0xdb, 240, 0xc9, 0x7a, 0x4f, 0xaf, 220, 7, 0x1d, 0x5f, 30, 0x10, 0xc0 });
-            IConnectionPoint icp = null;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out icp);
-            this.m_ConnectionPoint = (IConnectionPoint)icp;
+            Guid iid = typeof(__CDataValue).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -288,9 +277,7 @@ namespace FenroNo
                     this.Init();
                 }
                 __CFill_SinkHelper helper = new __CFill_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangedDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -312,13 +299,8 @@ namespace FenroNo
 
         private void Init()
         {
-            // This is the IID of the fill event interface, given in Guid(byte[]) layout.
-            Guid gUID = new Guid(new byte[] { 
-            0x8d, 0xd0, 0x4e, 0x4c, 0x25, 0xb2, 0xdb, 0x41, 0xa8, 0xf4, 0x93, 0x36, 0xde, 0x59, 0x34, 0x43
-         });
-            IConnectionPoint icp = null;
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out icp);
-            this.m_ConnectionPoint = (IConnectionPoint)icp;
+            Guid iid = typeof(__CFill).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -30,26 +30,8 @@ namespace PridaNex {
         /// Init registers nothing.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmp = null;
-            Guid g = new Guid(new byte[] {
-                        214,
-                        56,
-                        111,
-                        206,
-                        226,
-                        192,
-                        173,
-                        70,
-                        170,
-                        241,
-                        109,
-                        223,
-                        242,
-                        137,
-                        147,
-                        240});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            Guid iid = typeof(__CD2Grid).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out this.m_ConnectionPoint);
             // A fresh list every time, because remove drops the old one when it empties.
             this.m_aEventSinkHelpers = new ArrayList();
         }
@@ -68,11 +50,9 @@ namespace PridaNex {
                         this.Init();
                     }
                     __CD2Grid_SinkHelper sinkHelper = new __CD2Grid_SinkHelper();
-                    int cookie = 0;
                     // If Advise throws, the helper is never listed, and remove will not try to
                     // unadvise a cookie that does not exist.
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_GridDrawBeginDelegate = value;
                     // Listed only after the cookie is stored, so remove always has a valid cookie
                     // to pass back.
@@ -132,9 +112,7 @@ namespace PridaNex {
                         this.Init();
                     }
                     __CD2Grid_SinkHelper sinkHelper = new __CD2Grid_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_GridDrawFinishedDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -181,9 +159,7 @@ namespace PridaNex {
                         this.Init();
                     }
                     __CD2Grid_SinkHelper sinkHelper = new __CD2Grid_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_GridSettingsApplyDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
@@ -231,9 +207,7 @@ namespace PridaNex {
                         this.Init();
                     }
                     __CD2Grid_SinkHelper sinkHelper = new __CD2Grid_SinkHelper();
-                    int cookie = 0;
-                    this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
-                    sinkHelper.m_dwCookie = cookie;
+                    this.m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
                     sinkHelper.m_GridSettingsCancelDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
                 }
