@@ -3,13 +3,12 @@
 namespace FenroNo
 {
     /// <summary>
-    /// The flag value 4304 combines the hidden, dual, non-extensible and dispatchable type-library
-    /// flags. Without an InterfaceType attribute, a ComImport interface is treated as dual. The
+    /// Without an InterfaceType attribute, a ComImport interface is treated as dual. The
     /// runtime therefore maps members to vtable slots in the order they are declared here.
     /// Reordering, inserting or removing members shifts every later call onto the wrong native
     /// slot, so declarations must stay in their current sequence.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("F65DC63D-6EB0-4B1D-9509-120BC99500A5")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _CDataProperties
@@ -173,7 +172,7 @@ namespace FenroNo
     /// This interface has the same dual, hidden, dispatchable layout as the others, so member order
     /// again fixes the vtable slots.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("57D0DC35-839E-4E2E-A7A5-33B2E6618A2C")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _CDbase
@@ -220,7 +219,7 @@ namespace FenroNo
     /// <summary>
     /// Member order defines the native vtable layout and must be kept.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("653B22FC-B3F3-4131-B579-D19FBA410D8E")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _CMappedData
@@ -290,7 +289,7 @@ namespace FenroNo
     /// <summary>
     /// Member order defines the vtable layout and must be kept.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("A83DC77A-1A7A-4584-BA07-4AD150AD3AA6")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _COrder
@@ -326,7 +325,7 @@ namespace FenroNo
     /// <summary>
     /// The Picture accessors are declared setter first, and that order fixes their slots.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("57CE3F61-E3CF-422D-84CE-0A4C3F8C5DF0")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _CSymbol
@@ -346,7 +345,7 @@ namespace FenroNo
     /// <summary>
     /// Only one member is declared, so it occupies the first slot after the IDispatch methods.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("3E241BCF-97C6-43B4-B0BC-3CFE75766D4F")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _CVersion
@@ -363,7 +362,7 @@ namespace FenroNo
     /// <summary>
     /// Member order defines the vtable layout and must be kept.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("6A10AFDF-177F-4122-8482-F8C36162BF11")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface _ICollection

@@ -9,21 +9,21 @@ namespace FenroNo
     /// Guid is the ID its provider's Init passes to FindConnectionPoint, and the parameter names are
     /// those of the sink helper that implements it.
     /// </summary>
-    [ComImport, Guid("93285550-5850-4055-BFC6-929AFF7FB49E"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("93285550-5850-4055-BFC6-929AFF7FB49E"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CPoint
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void Changed([In, MarshalAs(UnmanagedType.BStr)] string Status);
     }
 
-    [ComImport, Guid("0C73625B-27B2-4BFE-B655-12AE55B4BF5F"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("0C73625B-27B2-4BFE-B655-12AE55B4BF5F"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CFrame
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void Changed([In, MarshalAs(UnmanagedType.BStr)] string Status);
     }
 
-    [ComImport, Guid("8FC7AB5A-A4A4-4CD4-A3D4-FE4193E11B19"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("8FC7AB5A-A4A4-4CD4-A3D4-FE4193E11B19"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CWindow
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
@@ -33,49 +33,49 @@ namespace FenroNo
     /// <summary>
     /// The one source here whose event is LoadingProgress instead of Changed.
     /// </summary>
-    [ComImport, Guid("D01C5EA7-E564-466F-923B-68845330A69E"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("D01C5EA7-E564-466F-923B-68845330A69E"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CMappedData
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void LoadingProgress([In] int Percent, [In] int ProgressBar);
     }
 
-    [ComImport, Guid("D15D9A59-B8A7-4498-B634-36609D0BFD90"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("D15D9A59-B8A7-4498-B634-36609D0BFD90"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CExtent
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void Changed([In, MarshalAs(UnmanagedType.BStr)] string Status);
     }
 
-    [ComImport, Guid("8D752D9A-8F4E-4210-998E-C2B540587910"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("8D752D9A-8F4E-4210-998E-C2B540587910"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CFont
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void Changed([In, MarshalAs(UnmanagedType.BStr)] string Status);
     }
 
-    [ComImport, Guid("CE0E5BFF-B8EF-455C-9C8E-16168D0F1888"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("CE0E5BFF-B8EF-455C-9C8E-16168D0F1888"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CZoomRange
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void Changed([In, MarshalAs(UnmanagedType.BStr)] string Status);
     }
 
-    [ComImport, Guid("E19D0E47-817A-4B17-BD40-8DA194455BE8"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("E19D0E47-817A-4B17-BD40-8DA194455BE8"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CLine
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void Changed([In, MarshalAs(UnmanagedType.BStr)] string Status);
     }
 
-    [ComImport, Guid("DB363979-C9F0-4F7A-AFDC-071D5F1E10C0"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("DB363979-C9F0-4F7A-AFDC-071D5F1E10C0"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CDataValue
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
         void Changed([In, MarshalAs(UnmanagedType.BStr)] string newVal);
     }
 
-    [ComImport, Guid("4C4ED08D-B225-41DB-A8F4-9336DE593443"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("4C4ED08D-B225-41DB-A8F4-9336DE593443"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CFill
     {
         [PreserveSig, DispId(1), MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]

@@ -8,7 +8,7 @@ namespace FenroNo
     /// Dual interface: early-bound calls go through the vtable in declaration order, so reordering,
     /// inserting or removing members breaks them even when the DispIds stay the same.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("74B1FAFC-6608-440C-8D2D-E5700DF9B8D5"), TypeLibType((short) 4304)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("74B1FAFC-6608-440C-8D2D-E5700DF9B8D5"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _IData
     {
         /// <summary>
@@ -35,7 +35,7 @@ namespace FenroNo
     /// Colours, limits and labels each come as a whole collection in a VARIANT and as single
     /// indexed entries; the two forms of each share a DispId.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("D1B43BE1-FCAD-45C5-A85E-3F2007F1EC3B"), TypeLibType((short) 4304)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("D1B43BE1-FCAD-45C5-A85E-3F2007F1EC3B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _IDataProperties
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003001B)] [return: MarshalAs(UnmanagedType.BStr)]
@@ -103,7 +103,7 @@ namespace FenroNo
         bool InterpolateColors();
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("DABFBE12-16A9-4401-810B-A15D9DC03296")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("DABFBE12-16A9-4401-810B-A15D9DC03296")]
     public interface _IDataSet
     {
         /// <summary>
@@ -122,7 +122,7 @@ namespace FenroNo
         bool RemoveStore();
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("0638B572-9540-4A1D-A9B9-C2A5C4853995"), TypeLibType((short) 4304)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("0638B572-9540-4A1D-A9B9-C2A5C4853995"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _IDataShade
     {
         /// <summary>
@@ -137,7 +137,7 @@ namespace FenroNo
     /// Same method as _IDataShade.GetScaleFactor but at DispId 0x60030015, so late-bound callers
     /// must use the id of the interface they hold.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("DF2C8983-C5E2-4E4D-B282-78E2AA9921D2")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("DF2C8983-C5E2-4E4D-B282-78E2AA9921D2")]
     public interface _IDataShade2
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030015)]
@@ -148,7 +148,7 @@ namespace FenroNo
     /// The int results of the dialog callbacks go back to the dialog; Changed tells the callee
     /// whether anything was edited before the button was pressed.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("88E6A8B3-F931-4FF2-9FE0-30C767C47D29")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("88E6A8B3-F931-4FF2-9FE0-30C767C47D29")]
     public interface _IDialogCallBack
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]
@@ -169,7 +169,7 @@ namespace FenroNo
         bool RemoveStore();
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("6188A45F-54F2-4590-986F-86D9E0A288B7")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("6188A45F-54F2-4590-986F-86D9E0A288B7")]
     public interface _IGenericData
     {
         /// <summary>
@@ -215,7 +215,7 @@ namespace FenroNo
         bool FileOpen([In, MarshalAs(UnmanagedType.BStr)] string FileName);
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("6694D6C7-FBCB-4B60-B1EB-295296CF70E9")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("6694D6C7-FBCB-4B60-B1EB-295296CF70E9")]
     public interface _ILayer
     {
         /// <summary>
@@ -235,7 +235,7 @@ namespace FenroNo
         bool SaveDefaults();
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("0C83E32E-3FB2-4690-8994-BF8FC95419BB")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("0C83E32E-3FB2-4690-8994-BF8FC95419BB")]
     public interface _ILayerLegend
     {
         /// <summary>
@@ -248,7 +248,7 @@ namespace FenroNo
         int DrawLegend([In] int hDC, [In] int X, [In] int Y, [In] int XOffSet, [In] int yOffset, [In] float Spacing, [In] int Options);
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("4D2FCEBC-E1A2-4733-AF85-C82919382B57")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("4D2FCEBC-E1A2-4733-AF85-C82919382B57")]
     public interface _ILayers
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030000)] [return: MarshalAs(UnmanagedType.BStr)]
@@ -274,7 +274,7 @@ namespace FenroNo
         bool MoveTo([In] int FromIndex, [In] int ToIndex);
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("020BBD44-BEEF-4C25-890C-183458E084D8")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("020BBD44-BEEF-4C25-890C-183458E084D8")]
     public interface _ISymbol
     {
         /// <summary>
@@ -286,7 +286,7 @@ namespace FenroNo
         TPicture get_Picture();
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 4304), Guid("04C8CE1B-894C-4C75-A1E2-73CA3771E88A")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("04C8CE1B-894C-4C75-A1E2-73CA3771E88A")]
     public interface _IVersion
     {
         /// <summary>
@@ -301,7 +301,7 @@ namespace FenroNo
     /// Dispatch-only interface with a single Changed member, so calls are made by DispId alone and
     /// no vtable order applies.
     /// </summary>
-    [ComImport, Guid("FE457780-7021-488C-A8A8-B82292F19EA4"), TypeLibType((short) 0x1090), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("FE457780-7021-488C-A8A8-B82292F19EA4"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __CBorder
     {
         /// <summary>

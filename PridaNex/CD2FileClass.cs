@@ -9,7 +9,7 @@ namespace PridaNex {
     /// </summary>
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("A8F609CE-D255-456E-9649-158D71C5FAAC")]
     public class CD2FileClass : _CD2File, CD2File {
         /// <summary>

@@ -11,7 +11,7 @@ namespace PridaNex {
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("BC622D6A-7BE4-4F21-8D2B-D20894547698")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CD2GridsClass : _CD2Grids, CD2Grids, IEnumerable {
         /// <summary>
         /// The device context handles are passed as 32-bit ints.
@@ -36,10 +36,10 @@ namespace PridaNex {
         public virtual extern void Remove([Out(), MarshalAs(UnmanagedType.Struct), In()] ref object vntIndexKey);
 
         /// <summary>
-        /// DispId -4 is the standard COM new-enum member, and flag 64 hides it. The custom
+        /// DispId -4 is the standard COM new-enum member, and FHidden hides it. The custom
         /// marshaler wraps the returned IEnumVARIANT as an IEnumerator.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -8,7 +8,7 @@ namespace PridaNex {
     /// COM interface; DispIds and member order must match the type library, so members cannot be
     /// reordered or renamed freely.
     /// </summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("9F726AC5-CB57-42F3-82EF-77666F8EDFB4")]
     [ComImport()]
     public interface _ICellSeries {

@@ -8,8 +8,8 @@ namespace PridaNex {
     /// Dispatch-only event source interface; the component raises these by DispId 1 to 4, so the
     /// numbers must stay fixed.
     /// </summary>
-    [InterfaceType(2)]
-    [TypeLibType(4240)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("CE6F38D6-C0E2-46AD-AAF1-6DDFF28993F0")]
     [ComImport()]
     public interface __CD2Grid {
