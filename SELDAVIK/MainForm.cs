@@ -111,7 +111,7 @@ namespace SELDAVIK
 			if (saveAs)
 			{
 				string newName;
-				using (SaveStromAs saveStormAs = new SaveStromAs())
+				using (SaveStormAs saveStormAs = new SaveStormAs())
 				{
 					if (saveStormAs.ShowDialog(this) != DialogResult.OK || saveStormAs.NewStormName.Trim() == "")
 						return;

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 namespace SELDAVIK
 {
 	/// <summary>
-	/// Summary description for SaveStromAs.
+	/// Summary description for SaveStormAs.
 	/// </summary>
-	public class SaveStromAs : System.Windows.Forms.Form
+	public class SaveStormAs : System.Windows.Forms.Form
 	{
 		private System.Windows.Forms.Label label1;
 		private DevExpress.XtraEditors.TextEdit textEditNewStormName;
@@ -23,7 +23,7 @@ namespace SELDAVIK
 		/// </summary>
 		private System.ComponentModel.Container components = null;
 
-		public SaveStromAs()
+		public SaveStormAs()
 		{
 			//
 			// Required for Windows Form Designer support
@@ -54,7 +54,7 @@ namespace SELDAVIK
 		/// </summary>
 		private void InitializeComponent()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SaveStromAs));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(SaveStormAs));
 			this.label1 = new System.Windows.Forms.Label();
 			this.textEditNewStormName = new DevExpress.XtraEditors.TextEdit();
 			this.simpleButtonChange = new DevExpress.XtraEditors.SimpleButton();
@@ -94,7 +94,7 @@ namespace SELDAVIK
 			this.simpleButtonCancel.TabIndex = 3;
 			this.simpleButtonCancel.Text = "Cancel";
 			// 
-			// SaveStromAs
+			// SaveStormAs
 			// 
 			this.AcceptButton = this.simpleButtonChange;
 			this.AutoScaleBaseSize = new System.Drawing.Size(5, 13);
@@ -105,7 +105,7 @@ namespace SELDAVIK
 			this.Controls.Add(this.textEditNewStormName);
 			this.Controls.Add(this.label1);
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-			this.Name = "SaveStromAs";
+			this.Name = "SaveStormAs";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Save Strom As";
