@@ -605,10 +605,9 @@ namespace SELDAVIK
 				}
 			}
 			printDialog1.Document = ThePrintDocument;
-			string strText = this.richTextBox1.Text;
 			// PrintPage reads lines from this reader across successive pages, so it is rebuilt
 			// from the text on every print.
-			myReader = new System.IO.StringReader(strText);
+			myReader = new System.IO.StringReader(this.richTextBox1.Text);
 			if (printDialog1.ShowDialog() == DialogResult.OK)
 			{
 				ThePrintDocument.Print();

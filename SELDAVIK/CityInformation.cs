@@ -327,7 +327,7 @@ namespace SELDAVIK
 		public void importCity()
 		{
 			string sLine = "";
-			System.IO.StreamReader objReader = new System.IO.StreamReader(@"C:\City Coords\city_latlng.txt");;
+			System.IO.StreamReader objReader = new System.IO.StreamReader(@"C:\City Coords\city_latlng.txt");
 			string dbPath = "Jet OLEDB:Database Password=DB_PASSWORD; " + "Provider=Microsoft.Jet.OLEDB.4.0; " + "Data Source="+System.Environment.CurrentDirectory+@"\Cities.mdb";
 			
 
@@ -692,8 +692,7 @@ namespace SELDAVIK
 			// The notifier is placed over the main window, raised by the height of the status bar.
 			Rectangle r = new Rectangle(mainFormPtr.Location,mainFormPtr.Size);
 
-			int toolbarHeight = mainFormPtr.statusBar.Size.Height;
-			r.Y -= toolbarHeight;
+			r.Y -= mainFormPtr.statusBar.Size.Height;
 
 			// The same help text is shown in the map popup when the form loads; the popup's
 			// previous message is put back when the form closes.

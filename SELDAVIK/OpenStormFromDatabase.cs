@@ -380,7 +380,6 @@ namespace SELDAVIK
                         // row-handle order, so the last entry in selStormNames is the lowest
                         // selected row handle.
                         Array.Sort(selRows);
-                        string outputFileName = "";
                         List<string> selStormNames = new List<string>();
                         // Any selected row handle that GetDataRow cannot map to a DataRow, such as
                         // a group row, would make dr1 null here and throw before any storm is

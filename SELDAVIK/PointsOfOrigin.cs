@@ -193,7 +193,6 @@ namespace SELDAVIK
 							DataTable myDataTable=new System.Data.DataTable();
 							oleDbDataAdapter1.Fill(myDataTable); 
 						
-							int lastRow=myDataTable.Rows.Count;
 							int j;
 							string stormNameStormYear="";
 							if (firstTime==false)
@@ -236,8 +235,8 @@ namespace SELDAVIK
 						for (int k=0;k<mainFormPtr.mapControl1.PointsOfOriginTable.Rows.Count;k++)
 						{
 							string stormName=mainFormPtr.mapControl1.PointsOfOriginTable.Rows[k]["StormName_StormYear"].ToString();
-							float longitude=(float)Convert.ToSingle(mainFormPtr.mapControl1.PointsOfOriginTable.Rows[k]["Longitude"].ToString());
-							float latitude=(float)Convert.ToSingle(mainFormPtr.mapControl1.PointsOfOriginTable.Rows[k]["Latitude"].ToString());
+							float longitude=Convert.ToSingle(mainFormPtr.mapControl1.PointsOfOriginTable.Rows[k]["Longitude"].ToString());
+							float latitude=Convert.ToSingle(mainFormPtr.mapControl1.PointsOfOriginTable.Rows[k]["Latitude"].ToString());
 							// Only the first row of each run of equal names is measured. Since one
 							// row is kept per storm, every row counts.
 							if (stormName!=lastStormName)
