@@ -138,15 +138,14 @@ public class GetIeProxySettings
           Marshal.PtrToStructure(Current_Buffer, Options[i]);
           Current_Buffer = (IntPtr)((long)Current_Buffer + Marshal.SizeOf(Options[i])); 
         }
-        // The bits are independent, so more than one of these lines can print. The masks equal the
-        // PROXY_TYPE_* constants.
-        if ((Options[0].Value.dwValue & 0x00000001) == 0x00000001) 
+        // The bits are independent, so more than one of these lines can print.
+        if ((Options[0].Value.dwValue & Constants.PROXY_TYPE_DIRECT) == Constants.PROXY_TYPE_DIRECT) 
            Console.WriteLine("\tUses no Proxy (Direct connection)...");  
-        if ((Options[0].Value.dwValue & 0x00000004) == 0x00000004)
+        if ((Options[0].Value.dwValue & Constants.PROXY_TYPE_AUTO_PROXY_URL) == Constants.PROXY_TYPE_AUTO_PROXY_URL)
            Console.WriteLine("\tWill Download config script...");  
-        if ((Options[0].Value.dwValue & 0x00000008) == 0x00000008)
+        if ((Options[0].Value.dwValue & Constants.PROXY_TYPE_AUTO_DETECT) == Constants.PROXY_TYPE_AUTO_DETECT)
            Console.WriteLine("\tWill Auto Detect Proxy Settings..."); 
-        if ((Options[0].Value.dwValue & 0x00000002) == 0x00000002) 
+        if ((Options[0].Value.dwValue & Constants.PROXY_TYPE_PROXY) == Constants.PROXY_TYPE_PROXY) 
         {
           Console.WriteLine("\tUses a Proxy Server...");  
           // A zero pointer means the value is not set, so no string is read from it.
