@@ -159,7 +159,7 @@ namespace SELDAVIK
             usgcControlPhoto.mainTerraServerPtr = this;
             usgcControlPhoto.Latitude = Latitude;
             usgcControlPhoto.Longitude = Longitude;
-            usgcControlPhoto.theme = 1;
+            usgcControlPhoto.theme = (int)USGCControl.ImageType.Satellite;
             usgcControlPhoto.draw(Longitude, Latitude);
 
             usgcControlTopo.resetOffset();
@@ -167,7 +167,7 @@ namespace SELDAVIK
             usgcControlTopo.mainTerraServerPtr = this;
             usgcControlTopo.Latitude = Latitude;
             usgcControlTopo.Longitude = Longitude;
-            usgcControlTopo.theme = 2;
+            usgcControlTopo.theme = (int)USGCControl.ImageType.Topo;
         }
 
         private void TerraServer_Closed(object sender, System.EventArgs e)

@@ -79,7 +79,7 @@ namespace SELDAVIK
 		public int theme = (int) ImageType.Satellite;
 
 		private System.ComponentModel.Container components = null;
-        enum ImageType
+        internal enum ImageType
         {
             Satellite = 1,
             Topo = 2
@@ -511,8 +511,8 @@ namespace SELDAVIK
 
             // Tiles are fetched on a new thread for each call, so the UI stays responsive during
             // the web requests.
-            System.Threading.Thread HTTPListener = new System.Threading.Thread(new System.Threading.ThreadStart(drawThread));
-            HTTPListener.Start();
+            System.Threading.Thread tileThread = new System.Threading.Thread(new System.Threading.ThreadStart(drawThread));
+            tileThread.Start();
         }
 
         // One fetch at a time per panel: a later call waits for the running one and then draws the
@@ -544,13 +544,6 @@ namespace SELDAVIK
                 }
 
 
-                if (theme == (int) ImageType.Satellite)
-                {
-                }
-                else if (theme == (int)ImageType.Topo)
-                {
-                }
-
                 if (Longitude == 0 && Latitude == 0) return;
           
 
@@ -569,21 +562,19 @@ namespace SELDAVIK
                             // address and port are joined as "host:port".
                             WebProxy myProxy = WebProxy.GetDefaultProxy();
                             myProxy.Credentials = CredentialCache.DefaultCredentials;
-                            ts.Proxy = (IWebProxy)myProxy;
+                            ts.Proxy = myProxy;
                         }
                         else
                         {
                             string proxyLoc = mainFormPtr.mapControl1.ProxyAddress + ":" + mainFormPtr.mapControl1.ProxyPort.ToString();
                             WebProxy myProxy = new WebProxy(proxyLoc);
                             myProxy.Credentials = CredentialCache.DefaultCredentials;
-                            ts.Proxy = (IWebProxy)myProxy;
+                            ts.Proxy = myProxy;
                         }			
                     }
                     catch
                     {
                     }
-
-                    Place place = new Place();
 
                     //center point
                     LonLatPt llPt = new LonLatPt();
@@ -692,17 +683,17 @@ namespace SELDAVIK
 		private void simpleButtonMoveLatLong_Click(object sender, System.EventArgs e)
 		{
 
-			string tempDup1 = textEditLong.Text;
-			string tempDup2 = textEditLat.Text;
+			string longitudeText = textEditLong.Text;
+			string latitudeText = textEditLat.Text;
 
 			try
 			{
 				// If parsing fails, the method returns before the offsets are reset.
-				mainTerraServerPtr.usgcControlPhoto.Longitude = Convert.ToDouble(tempDup1);
-				mainTerraServerPtr.usgcControlPhoto.Latitude = Convert.ToDouble(tempDup2);
+				mainTerraServerPtr.usgcControlPhoto.Longitude = Convert.ToDouble(longitudeText);
+				mainTerraServerPtr.usgcControlPhoto.Latitude = Convert.ToDouble(latitudeText);
 
-				mainTerraServerPtr.usgcControlTopo.Longitude = Convert.ToDouble(tempDup1);
-				mainTerraServerPtr.usgcControlTopo.Latitude = Convert.ToDouble(tempDup2);
+				mainTerraServerPtr.usgcControlTopo.Longitude = Convert.ToDouble(longitudeText);
+				mainTerraServerPtr.usgcControlTopo.Latitude = Convert.ToDouble(latitudeText);
 			}
 			catch
 			{
@@ -726,13 +717,13 @@ namespace SELDAVIK
             {
                 // If there is no current storm row, the exception is caught and the message below
                 // is shown.
-                string tempDup1 = mainFormPtr.mapControl1.currentPositionRow.Longitude.ToString();
-                string tempDup2 = mainFormPtr.mapControl1.currentPositionRow.Latitude.ToString();
-                mainTerraServerPtr.usgcControlPhoto.Longitude = Convert.ToDouble(tempDup1);
-                mainTerraServerPtr.usgcControlPhoto.Latitude = Convert.ToDouble(tempDup2);
+                string longitudeText = mainFormPtr.mapControl1.currentPositionRow.Longitude.ToString();
+                string latitudeText = mainFormPtr.mapControl1.currentPositionRow.Latitude.ToString();
+                mainTerraServerPtr.usgcControlPhoto.Longitude = Convert.ToDouble(longitudeText);
+                mainTerraServerPtr.usgcControlPhoto.Latitude = Convert.ToDouble(latitudeText);
 
-                mainTerraServerPtr.usgcControlTopo.Longitude = Convert.ToDouble(tempDup1);
-                mainTerraServerPtr.usgcControlTopo.Latitude = Convert.ToDouble(tempDup2);
+                mainTerraServerPtr.usgcControlTopo.Longitude = Convert.ToDouble(longitudeText);
+                mainTerraServerPtr.usgcControlTopo.Latitude = Convert.ToDouble(latitudeText);
             }
             catch
             {
