@@ -53,7 +53,7 @@ namespace SELDAVIK
 		/// Picks the forecast track of the storm: a storm on the map whose NameYear starts with the
 		/// storm's and holds FORECAST. With none, no cone is drawn.
 		/// </summary>
-		public void SelectConeOfUncertinty(string nameYear)
+		public void SelectConeOfUncertainty(string nameYear)
 		{
 			Storm forecast = StormsOnMap.FirstOrDefault(s => s.NameYear != nameYear && s.NameYear.StartsWith(nameYear) && s.NameYear.ToUpper().Contains("FORECAST"));
 			coneStorm = forecast?.NameYear;

@@ -229,24 +229,24 @@ private void OK_Click(object sender, System.EventArgs e)
     SELDAVIK.Business.Storms stormsToAdd = new SELDAVIK.Business.Storms();
     this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
     int i;
-    string stormNames2 = "";
+    string pickedStormNames = "";
     // Builds a "~"-separated list of the non-blank picks. It is used only to decide whether
     // anything is selected and to enrich the error text. For picks "A" and "B" it becomes
     // "A~B~Version-2".
     for (i = 0; i < stormNamesCounter; i++) 
     {
         if (stormNames[i].Trim() != "")
-            stormNames2 = stormNames2 + stormNames[i] + "~";
+            pickedStormNames = pickedStormNames + stormNames[i] + "~";
     }
     // All picks may have been toggled off, leaving only blank slots. In that case the dialog just
     // closes without calling the service.
-    if (stormNamesCounter < 1 || stormNames2.Trim() == "") 
+    if (stormNamesCounter < 1 || pickedStormNames.Trim() == "") 
     {
         this.Close();
     } 
     else
     {
-        stormNames2 = stormNames2 + "Version-2";
+        pickedStormNames = pickedStormNames + "Version-2";
         try 
         {
             string stormListSelection = "";
@@ -302,7 +302,7 @@ private void OK_Click(object sender, System.EventArgs e)
         catch (Exception err) 
         {
             WriteLog(err.ToString(), System.Diagnostics.TraceLevel.Error);
-            ErrorMessage("Tracking The Eye logged in fine, but had trouble getting the storm data you requested.  Try closing and reopening the program and connecting again.  If this error continues copy the text below and email it to support@stormtracker.example with an explination of what you did to create this error.", "Stroms tried to retrieve : " + stormNames2 + " : " + err.ToString()); 
+            ErrorMessage("Tracking The Eye logged in fine, but had trouble getting the storm data you requested.  Try closing and reopening the program and connecting again.  If this error continues copy the text below and email it to support@stormtracker.example with an explination of what you did to create this error.", "Stroms tried to retrieve : " + pickedStormNames + " : " + err.ToString()); 
             this.Cursor = System.Windows.Forms.Cursors.Default;
             return;
         }
@@ -334,11 +334,11 @@ private void OK_Click(object sender, System.EventArgs e)
         catch (Exception err)
         {
             WriteLog(err.ToString(), System.Diagnostics.TraceLevel.Error);
-            ErrorMessage("Tracking The Eye downloaded the storm data you requested, but had trouble saving it to your local database.", "Storms downloaded : " + stormNames2 + " : " + err.ToString());
+            ErrorMessage("Tracking The Eye downloaded the storm data you requested, but had trouble saving it to your local database.", "Storms downloaded : " + pickedStormNames + " : " + err.ToString());
             this.Cursor = System.Windows.Forms.Cursors.Default;
             return;
         }
-        TTEBaseForm.mainFormPtr.mapControl1.SelectConeOfUncertinty(TTEBaseForm.mainFormPtr.mapControl1.ActiveStorm);
+        TTEBaseForm.mainFormPtr.mapControl1.SelectConeOfUncertainty(TTEBaseForm.mainFormPtr.mapControl1.ActiveStorm);
         this.Cursor = System.Windows.Forms.Cursors.Default;
         MessageBox.Show("Your storm(s) have been saved to your local database", "Saved Downloaded Strom(s)");
         TTEBaseForm.mainFormPtr.mapControl1.drawLayers();
@@ -396,22 +396,22 @@ private void LoadGroup(string region)
     // ActiveGroupChanged and OK_Click exactly.
     foreach (SELDAVIK.Business.Storm item in stormList)
     {
-        DevExpress.XtraNavBar.NavBarItem NavBarItem2 = new DevExpress.XtraNavBar.NavBarItem();        
-        NavBarItem2.Caption = item.Name;
-        NavBarItem2.SmallImage = this.ImageList.Images[0];
-        this.NavBarControl.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {NavBarItem2});
+        DevExpress.XtraNavBar.NavBarItem stormItem = new DevExpress.XtraNavBar.NavBarItem();        
+        stormItem.Caption = item.Name;
+        stormItem.SmallImage = this.ImageList.Images[0];
+        this.NavBarControl.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {stormItem});
         if (region == "Atlantic")
-            NavBarGroupAtlantic.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(NavBarItem2)});
+            NavBarGroupAtlantic.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(stormItem)});
         else if (region == "Eastern Pacific")
-            NavBarGroupEasternPacific.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(NavBarItem2)});
+            NavBarGroupEasternPacific.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(stormItem)});
         else if (region == "North West Pacific")
-            NavBarGroupNorthWestPacific.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(NavBarItem2)});
+            NavBarGroupNorthWestPacific.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(stormItem)});
         else if (region == "South West Pacific")
-            NavBarGroupSWPacific.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(NavBarItem2)});
+            NavBarGroupSWPacific.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(stormItem)});
         else if (region == "South Indian")
-            NavBarGroupSIndian.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(NavBarItem2)});
+            NavBarGroupSIndian.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(stormItem)});
         else if (region == "North Indian")
-            NavBarGroupNIndian.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(NavBarItem2)});
+            NavBarGroupNIndian.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {new DevExpress.XtraNavBar.NavBarItemLink(stormItem)});
     }
     if (region == "Atlantic")
         AtlanticLoaded = true;
@@ -467,9 +467,9 @@ private void StormSelector_Load(object sender, System.EventArgs e)
 private void NavBarControl_Click(object sender, System.EventArgs e)
 {
     // PressedLink is null when the click lands on a group header or empty space. The resulting
-    // exception on eChange.Caption is swallowed by the catch below, which makes such clicks a
+    // exception on pressedLink.Caption is swallowed by the catch below, which makes such clicks a
     // no-op.
-    DevExpress.XtraNavBar.NavBarItemLink eChange = ((DevExpress.XtraNavBar.NavBarControl)sender).PressedLink;
+    DevExpress.XtraNavBar.NavBarItemLink pressedLink = ((DevExpress.XtraNavBar.NavBarControl)sender).PressedLink;
     try 
     {
         bool exists = false;
@@ -477,7 +477,7 @@ private void NavBarControl_Click(object sender, System.EventArgs e)
         {
             // Compares by caption, so two storms with the same Name in different regions share one
             // selection slot.
-            if (stormNames[i] == eChange.Caption) 
+            if (stormNames[i] == pressedLink.Caption) 
             {
                 exists = true;
             }
@@ -487,18 +487,18 @@ private void NavBarControl_Click(object sender, System.EventArgs e)
             // Only new captions are appended here. A storm toggled off and on again gets a second
             // slot, while its earlier slot stays blank, so the counter only grows for this
             // dialog's lifetime.
-            stormNames[stormNamesCounter] = eChange.Caption;
+            stormNames[stormNamesCounter] = pressedLink.Caption;
             stormNamesCounter++;
             // Image index 1 marks a selected storm and index 0 an unselected one. LoadGroup relies
             // on the same convention when it creates items.
-            eChange.Item.SmallImage = this.ImageList.Images[1];
+            pressedLink.Item.SmallImage = this.ImageList.Images[1];
         } 
         else 
         {
-            eChange.Item.SmallImage = this.ImageList.Images[0];
+            pressedLink.Item.SmallImage = this.ImageList.Images[0];
             for (int i = 0; i < stormNamesCounter; i++)
             {
-                if (stormNames[i] == eChange.Caption) 
+                if (stormNames[i] == pressedLink.Caption) 
                 {
                     // Deselection blanks the slot instead of removing it, so stormNamesCounter
                     // never shrinks. Every reader of stormNames must skip entries that trim to
