@@ -28,19 +28,19 @@ namespace ServiceStandIn
     {
         readonly XmlElement op;
         public Args(XmlElement op) { this.op = op; }
-        public XmlElement E(string name, XmlElement parent = null)
+        public XmlElement Element(string name, XmlElement parent = null)
         {
             foreach (XmlNode n in (parent ?? op).ChildNodes)
                 if (n is XmlElement e && e.LocalName == name) return e;
             return null;
         }
-        public string S(string name, XmlElement parent = null) => E(name, parent)?.InnerText.Trim();
-        public int I(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToInt32);
-        public double D(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToDouble);
-        public bool B(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToBoolean);
+        public string Text(string name, XmlElement parent = null) => Element(name, parent)?.InnerText.Trim();
+        public int Int(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToInt32);
+        public double Double(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToDouble);
+        public bool Bool(string name, XmlElement parent = null) => Parse(name, parent, XmlConvert.ToBoolean);
         T Parse<T>(string name, XmlElement parent, Func<string, T> parse)
         {
-            string s = S(name, parent);
+            string s = Text(name, parent);
             try { return string.IsNullOrEmpty(s) ? default(T) : parse(s); }
             catch (FormatException) { throw new SoapFault("Parameter " + name + " is not valid: " + s, "soap:Client"); }
         }
@@ -114,7 +114,7 @@ namespace ServiceStandIn
             if (!isStorms && !path.EndsWith("/TerraService2.asmx", StringComparison.OrdinalIgnoreCase))
                 throw new SoapFault("No service at " + path, "soap:Client");
             string ns = isStorms ? StormService.Ns : TerraStandIn.Ns;
-            Action<string, Args, XmlWriter> service = isStorms ? storms.Answer : (Action<string, Args, XmlWriter>)terra.Answer;
+            Action<string, Args, XmlWriter> service = isStorms ? storms.Answer : terra.Answer;
 
             var doc = new XmlDocument();
             try { doc.Load(new MemoryStream(body)); }

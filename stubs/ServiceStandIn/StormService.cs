@@ -62,7 +62,7 @@ namespace ServiceStandIn
                     w.WriteString("Hello World");
                     break;
                 case "GetStormNames": // (username, password, region) -> STORM[]
-                    foreach (StormData s in InRegion(a.S("region")))
+                    foreach (StormData s in InRegion(a.Text("region")))
                     {
                         w.WriteStartElement("STORM", Ns);
                         Names(w, s.Name, s.Year, s.Region);
@@ -70,8 +70,8 @@ namespace ServiceStandIn
                     }
                     break;
                 case "Storms": // (username, password, StormsToDownload, region, withImageLinks, activeOnly, lastCoordinateOnly, omitForecastsToo) -> Storm[]
-                    bool lastOnly = a.B("lastCoordinateOnly"), omitForecasts = a.B("omitForecastsToo");
-                    foreach (StormData s in Requested(a.S("StormsToDownload"), a.S("region")))
+                    bool lastOnly = a.Bool("lastCoordinateOnly"), omitForecasts = a.Bool("omitForecastsToo");
+                    foreach (StormData s in Requested(a.Text("StormsToDownload"), a.Text("region")))
                     {
                         // A forecast track comes just before its storm, so the storm ends the pair.
                         if (!omitForecasts && s.Forecast.Count > 0)

@@ -26,10 +26,10 @@ namespace ServiceStandIn
             {
                 case "GetAreaFromPt": // (center, theme, scale, displayPixWidth, displayPixHeight) -> AreaBoundingBox
                 {
-                    XmlElement center = a.E("center");
-                    double lon = a.D("Lon", center), lat = a.D("Lat", center);
-                    int theme = a.I("theme"), width = a.I("displayPixWidth"), height = a.I("displayPixHeight");
-                    string scale = a.S("scale");
+                    XmlElement center = a.Element("center");
+                    double lon = a.Double("Lon", center), lat = a.Double("Lat", center);
+                    int theme = a.Int("theme"), width = a.Int("displayPixWidth"), height = a.Int("displayPixHeight");
+                    string scale = a.Text("scale");
                     double mpp = MetresPerPixel(scale);
                     ThemeName(theme);
                     if (center == null || lat < 24.5 || lat > 49.5 || lon < -125 || lon > -66.9)
@@ -47,9 +47,9 @@ namespace ServiceStandIn
                 }
                 case "GetTile": // (id) -> base64 image
                 {
-                    XmlElement id = a.E("id");
-                    int theme = a.I("Theme", id), scene = a.I("Scene", id), x = a.I("X", id), y = a.I("Y", id);
-                    string scale = a.S("Scale", id);
+                    XmlElement id = a.Element("id");
+                    int theme = a.Int("Theme", id), scene = a.Int("Scene", id), x = a.Int("X", id), y = a.Int("Y", id);
+                    string scale = a.Text("Scale", id);
                     MetresPerPixel(scale);
                     string themeName = ThemeName(theme);
                     if (id == null || scene < 1 || scene > 60 || x < 0 || y < 0)
@@ -89,24 +89,24 @@ namespace ServiceStandIn
             w.WriteStartElement(name, Ns);
             w.WriteStartElement("TileMeta", Ns);
             w.WriteStartElement("Id", Ns);
-            El(w, "Theme", theme, "Scale", scale, "Scene", zone, "X", x, "Y", y);
+            Elements(w, "Theme", theme, "Scale", scale, "Scene", zone, "X", x, "Y", y);
             w.WriteEndElement();
-            El(w, "TileExists", true);
+            Elements(w, "TileExists", true);
             w.WriteEndElement();
             w.WriteStartElement("Offset", Ns);
             if (lon != null)
             {
                 w.WriteStartElement("Point", Ns);
-                El(w, "Lon", lon.Value, "Lat", lat.Value);
+                Elements(w, "Lon", lon.Value, "Lat", lat.Value);
                 w.WriteEndElement();
             }
-            El(w, "XOffset", (int)((east - x * size) / mpp), "YOffset", (int)(((y + 1) * size - north) / mpp));
+            Elements(w, "XOffset", (int)((east - x * size) / mpp), "YOffset", (int)(((y + 1) * size - north) / mpp));
             w.WriteEndElement();
             w.WriteEndElement();
         }
 
         /// <summary>Writes elements from pairs of name and value, the values as XML Schema writes them.</summary>
-        static void El(XmlWriter w, params object[] pairs)
+        static void Elements(XmlWriter w, params object[] pairs)
         {
             for (int i = 0; i < pairs.Length; i += 2)
                 w.WriteElementString((string)pairs[i], Ns, pairs[i + 1] is bool b ? XmlConvert.ToString(b) : pairs[i + 1] is double d ? XmlConvert.ToString(d) : pairs[i + 1].ToString());
