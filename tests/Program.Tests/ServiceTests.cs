@@ -61,11 +61,11 @@ public class ServiceTests : IDisposable
     /// <summary>The storm's rows in tte.mdb, by the OleDb classes compiled into SELDAVIK.</summary>
     static int RowsInDatabase(string nameYear)
     {
-        Type T(string name) => typeof(MainForm).Assembly.GetType("System.Data.OleDb.OleDb" + name);
-        object adapter = Activator.CreateInstance(T("DataAdapter"), "select * from TrackingTheEye where StormName_StormYear='" + nameYear + "'",
-            Activator.CreateInstance(T("Connection"), "Data Source=" + TTEBaseForm.ProgramDataDir + "/tte.mdb"));
+        Type OleDbType(string name) => typeof(MainForm).Assembly.GetType("System.Data.OleDb.OleDb" + name);
+        object adapter = Activator.CreateInstance(OleDbType("DataAdapter"), "select * from TrackingTheEye where StormName_StormYear='" + nameYear + "'",
+            Activator.CreateInstance(OleDbType("Connection"), "Data Source=" + TTEBaseForm.ProgramDataDir + "/tte.mdb"));
         var rows = new DataTable();
-        T("DataAdapter").GetMethod("Fill", new[] { typeof(DataTable) }).Invoke(adapter, new object[] { rows });
+        OleDbType("DataAdapter").GetMethod("Fill", new[] { typeof(DataTable) }).Invoke(adapter, new object[] { rows });
         return rows.Rows.Count;
     }
 
