@@ -117,15 +117,10 @@ namespace SELDAVIK
         /// </summary>
         public void drawText(string Message)
         {
-            string text="";
-           
                 StormName = Message;
-                text = "This current storm name is " + StormName + ", you can use" +
+                this.labelMessage.Text = "This current storm name is " + StormName + ", you can use" +
                  " the mouse cursor and hover over any city on your map and the distance from the" +
                " city to the storm location will be displayed here.";
-           
-                this.labelMessage.Text = text;
-                this.labelMessage.Text = text;
         }
 
         private void MapPopup_Load(object sender, System.EventArgs e)
